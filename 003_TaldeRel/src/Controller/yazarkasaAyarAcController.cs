@@ -1,0 +1,34 @@
+using Newtonsoft.Json.Linq;
+using System;
+using System.IO.Ports;
+using TaldeRel.Model;
+using TaldeRel.Service.Log;
+
+namespace TaldeRel.Controller
+{
+    public class yazarkasaAyarAcController : Interface.IProcess
+    {
+        public object Execute(object obj)
+        {
+
+            ChromeController cc = new ChromeController();
+            cc.Execute(string.Empty);
+            frmMainNew.frmMainNewStatic.Show();
+            frmMainNew.frmMainNewStatic.Activate();
+            frmMainNew.frmMainNewStatic.Focus();
+            frmMainNew.frmMainNewStatic.BringToFront();
+            frmMainNew.frmMainNewStatic.WindowState = System.Windows.Forms.FormWindowState.Normal;
+            frmMainNew.notifyStatic.Visible = false;
+
+            System.Windows.Forms.Application.DoEvents();
+            GC.Collect();
+
+            return false;
+        }
+
+        public object Response()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}
