@@ -20,8 +20,9 @@ namespace TaldeRel.Service.INI
 
         public INIService()
         {
-            // With the system directory on C:, this gives C:\BeldelixLocalService\set.ini.
-            filePath = string.Format("{0}{1}\\{2}", Path.GetPathRoot(Environment.SystemDirectory), "BeldelixLocalService", "set.ini");
+            // With the system directory on C:, this gives C:\BeldelixLocalService\set.ini. Mono's
+            // system directory is empty, and the added "/" makes its root "/".
+            filePath = string.Format("{0}{1}\\{2}", Path.GetPathRoot(Environment.SystemDirectory + "/"), "BeldelixLocalService", "set.ini");
         }
 
         public void Write(string section, string key, string value)
