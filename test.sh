@@ -4,17 +4,22 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 . ./scripts/env.sh
+. ./scripts/services.sh
 
 need_packages
 
 dotnet build TaldeRel.slnx -nologo -v q -clp:ErrorsOnly
 
+start_services
+
+# The runner runs from the tests' folder, which is then the program's start folder
+# (Application.StartupPath), as the program's own folder is in a run.
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
-runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+cd tests/TaldeRel.Tests/bin/Debug/net48
+cp "$packages"/xunit.runner.console/2.9.3/tools/net48/xunit.* .
 results=$(mktemp)
 status=0
-cd tests/TaldeRel.Tests/bin/Debug/net48
-with_display mono "$runner" TaldeRel.Tests.dll -noshadow -parallel none -xml "$results" || status=$?
+with_display mono xunit.console.exe TaldeRel.Tests.dll -noshadow -parallel none -xml "$results" || status=$?
 python3 - "$results" <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find("assembly")

@@ -2,7 +2,7 @@
 export MONO_IOMAP=all
 export DEBIAN_FRONTEND=noninteractive
 
-PACKAGES="mono-complete xvfb xauth"
+PACKAGES="mono-complete xvfb xauth mariadb-server socat"
 
 need_packages() {
     local missing=()

@@ -5,5 +5,7 @@ namespace TaldeRel.Model
     /// </summary>
     public class VersionModel
     {
+        public string Version;
+        public System.DateTime Date;
     }
 }

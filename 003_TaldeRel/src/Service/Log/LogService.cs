@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using log4net;
 using log4net.Config;
 
@@ -13,7 +15,8 @@ namespace TaldeRel.Service.Log
 
         static LogService()
         {
-            XmlConfigurator.Configure();
+            // From the file itself: see ProgramConfig for why ConfigurationManager may not have it.
+            XmlConfigurator.Configure(new FileInfo(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile));
             log = LogManager.GetLogger(typeof(LogService));
         }
 

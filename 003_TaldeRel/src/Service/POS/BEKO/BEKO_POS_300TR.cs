@@ -654,5 +654,33 @@ namespace TaldeRel.Service.POS.BEKO
 
             return 0;
         }
-    }
+    
+        public object XReport(JObject jsData)
+        {
+            string modul = (string)jsData["modul"];
+            object feedback = jsData["data"]["feedback"];
+            string returnUserId = (string)jsData["data"]["feedback"]["returnUserId"];
+            ARStatus reportStatus = bekoCore.printXReport();
+            ARStatusIsNotSucccesWriteDebugLog(reportStatus, "x raporu alma");
+            if (reportStatus == ARStatus.ARC_STATUS_SUCCESS)
+                return WebSocketService.GetWebSocketReturnedString("success", "X raporu alındı.", modul, feedback, null, returnUserId);
+            else
+                return WebSocketService.GetWebSocketReturnedString("warning", errorDictionary[(int)reportStatus], modul, feedback, null, returnUserId);
+        }
+        public object ZReport(JObject jsData)
+        {
+            string modul = (string)jsData["modul"];
+            object feedback = jsData["data"]["feedback"];
+            string returnUserId = (string)jsData["data"]["feedback"]["returnUserId"];
+            ARStatus reportStatus = bekoCore.printZReport();
+            ARStatusIsNotSucccesWriteDebugLog(reportStatus, "z raporu alma");
+            if (reportStatus == ARStatus.ARC_STATUS_SUCCESS)
+                return WebSocketService.GetWebSocketReturnedString("success", "Z raporu alındı.", modul, feedback, null, returnUserId);
+            else
+                return WebSocketService.GetWebSocketReturnedString("warning", errorDictionary[(int)reportStatus], modul, feedback, null, returnUserId);
+        }
+        public void Close()
+        {
+        }
+}
 }

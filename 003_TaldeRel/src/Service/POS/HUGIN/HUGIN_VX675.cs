@@ -525,6 +525,9 @@ namespace TaldeRel.Service.POS.HUGIN
         /// <returns></returns>
         protected string GetMBId()
         {
+            // Mono has no WMI: ManagementObjectSearcher.Get throws NotImplementedException there.
+            if (Type.GetType("Mono.Runtime") != null) return Environment.MachineName;
+
             ManagementObjectSearcher mos = new ManagementObjectSearcher("SELECT * FROM Win32_BaseBoard");
 
             ManagementObjectCollection moc = mos.Get();
@@ -1049,5 +1052,15 @@ namespace TaldeRel.Service.POS.HUGIN
             else
                 return WebSocketService.GetWebSocketReturnedString("warning", printData: errorDictionary[_response.ErrorCode], modul: modul, feedback: feedback, returnUserId: returnUserId);
         }
-    }
+    
+
+        public void Close()
+        {
+            if (this.Connection != null)
+            {
+                this.Connection.Close();
+                this.Connection = null;
+            }
+        }
+}
 }

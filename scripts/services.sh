@@ -1,0 +1,29 @@
+# Shared by test.sh and start.sh: starts the stand-ins the program talks to, all on 127.0.0.1.
+#   back office SOAP on MariaDB :8081, WebSocket relay :8080, e-ledger portal :8093,
+#   scale and cash drawer on pseudo-terminals in /tmp/taldeRel-tty.
+RUN=/tmp/taldeRel-run
+STUBS="$(cd "$(dirname "${BASH_SOURCE[0]}")/../stubs" && pwd)"
+
+# Starts a net10.0 stand-in server in the background (pid and log under $RUN) and waits for its port.
+start_server() {
+    local name=$1 port=$2; shift 2
+    dotnet build "$STUBS/$name/$name.csproj" -nologo -v q -clp:ErrorsOnly >"$RUN/$name.build.log" 2>&1 || { cat "$RUN/$name.build.log" >&2; return 1; }
+    [ -f "$RUN/$name.pid" ] && kill "$(cat "$RUN/$name.pid")" 2>/dev/null
+    nohup dotnet "$STUBS/$name/bin/Debug/net10.0/$name.dll" "$@" >"$RUN/$name.log" 2>&1 &
+    echo $! >"$RUN/$name.pid"
+    for _ in $(seq 60); do
+        (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && return 0
+        sleep 0.5
+    done
+    echo "$name did not start; see $RUN/$name.log" >&2
+    return 1
+}
+
+start_services() {
+    mkdir -p "$RUN" /BeldelixLocalService
+    BACKOFFICE_RUN="$RUN/backoffice" "$STUBS/BackOffice/start.sh" 8081 >/dev/null
+    start_server WebSocketServer 8080 serve 8080
+    start_server LedgerPortal 8093 8093 "$RUN/ledger-portal"
+    "$STUBS/serial/devices.sh" start >/dev/null
+    export LD_PRELOAD=/tmp/taldeRel-tty/libptymodem.so
+}
