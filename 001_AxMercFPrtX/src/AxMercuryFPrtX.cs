@@ -58,6 +58,21 @@ namespace AxMercFPrtX
 			OnDisplayError?.Invoke(sender, e);
 		}
 
+		/// <summary>
+		/// Mono has no ActiveX and throws here; the control then stays without a window, so the
+		/// form that holds it is still created.
+		/// </summary>
+		protected override void CreateHandle()
+		{
+			try
+			{
+				base.CreateHandle();
+			}
+			catch (NotSupportedException)
+			{
+			}
+		}
+
 		protected override void CreateSink()
 		{
 			try

@@ -147,9 +147,9 @@ namespace TaldeRel
                 // log4net expands %env{USERNAME} and %date{yyyyMMdd}. With a system directory of
                 // C:\Windows\System32 the root is "C:\", so user "kasa" logs on that day into a
                 // file under C:\BeldelixLocalService\Log named Log_kasa_ followed by the date.
-                // Mono's system directory is empty, and the added "/" makes its root "/".
+                // Mono's system directory is empty: its root is left empty, so the path starts at "\".
                 doc.SelectSingleNode("//log4net/appender/file[@type='log4net.Util.PatternString']").Attributes["value"].Value
-                    = $@"{Path.GetPathRoot(Environment.SystemDirectory + "/")}\{"BeldelixLocalService"}\{"Log"}\{"Log_%env{USERNAME}_%date{yyyyMMdd}.log"}";
+                    = $@"{Path.GetPathRoot(Environment.SystemDirectory + "/").TrimEnd('/')}\{"BeldelixLocalService"}\{"Log"}\{"Log_%env{USERNAME}_%date{yyyyMMdd}.log"}";
 
                 // Rewrites the application's config file on disk at every start.
                 doc.Save(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
