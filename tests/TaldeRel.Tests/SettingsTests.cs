@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Reflection;
 using TaldeRel.Controller;
@@ -10,17 +11,28 @@ namespace TaldeRel.Tests
     /// <summary>
     /// The settings file as the program keeps it: INIService's own path, values encrypted there.
     /// </summary>
-    public class SettingsTests
+    public class SettingsTests : IDisposable
     {
         private readonly INIService iniService = new INIService();
 
+        private readonly string path, saved;
+
         public SettingsTests()
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(iniService.FilePath.Replace('\\', '/')));
-            File.Delete(iniService.FilePath.Replace('\\', '/'));
+            path = iniService.FilePath.Replace('\\', '/');
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            saved = File.Exists(path) ? File.ReadAllText(path) : null;
+            File.Delete(path);
         }
 
-        private string FileText => File.ReadAllText(iniService.FilePath.Replace('\\', '/'));
+        // The file is the program's own: what a run had in it is put back.
+        public void Dispose()
+        {
+            if (saved != null)
+                File.WriteAllText(path, saved);
+        }
+
+        private string FileText => File.ReadAllText(path);
 
         [Fact]
         public void SetSettingsThenGetSettingsGivesBackEveryValueEncryptedOnDisk()
