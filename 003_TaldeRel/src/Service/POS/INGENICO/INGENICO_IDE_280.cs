@@ -1462,10 +1462,10 @@ namespace TaldeRel.Service.POS.INGENICO
                 // holds the sale lines. Cancelling therefore needs VoidAll and Close on the
                 // device, and the local handle and unique id must be cleared too. The first check
                 // uses the total after discount, the second the total before it. Both totals are
-                // in hundredths, so BeldelixService.limit is compared in the same unit. Example:
-                // items 2500 and discount 500 give 2000 for the first check and 2500 for the
-                // second.
-                if (BeldelixService.limit < totalAmount - total)
+                // in hundredths, and BeldelixService.limit is in lira, so it is scaled by 100.
+                // Example: items 2500 and discount 500 give 2000 for the first check and 2500 for
+                // the second.
+                if (BeldelixService.limit * 100 < totalAmount - total)
                 {
                     nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
                     ulong ulTmpTransactionHandle = GetTransactionHandle(CurrentInterface);
@@ -1477,7 +1477,7 @@ namespace TaldeRel.Service.POS.INGENICO
                 }
                 // This check is reached only when the discounted total stayed within the limit,
                 // and it then applies the limit to the undiscounted total.
-                if (totalAmount > BeldelixService.limit)
+                if (totalAmount > BeldelixService.limit * 100)
                 {
                     nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
                     ulong ulTmpTransactionHandle = GetTransactionHandle(CurrentInterface);
