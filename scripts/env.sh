@@ -2,7 +2,7 @@
 export MONO_IOMAP=all
 export DEBIAN_FRONTEND=noninteractive
 
-PACKAGES="mono-complete xvfb xauth mariadb-server socat"
+PACKAGES="mono-complete xvfb xauth mariadb-server socat cups printer-driver-cups-pdf poppler-utils"
 
 need_packages() {
     local missing=()

@@ -157,6 +157,10 @@ namespace TaldeRel.Controller
                         _serialPort.Write(";001R\r\n");
                         System.Threading.Thread.Sleep(1000);
                         Console.WriteLine("burda canımz");
+                        // Mono's SerialPort never raises DataReceived, so under Mono the waiting
+                        // answer is read here; Windows goes on through the event.
+                        if (Type.GetType("Mono.Runtime") != null && _serialPort.BytesToRead > 0)
+                            SerialPortDataReceiver(_serialPort, null);
                     }
                     catch (TimeoutException)
                     {

@@ -68,8 +68,9 @@ namespace TaldeRel.Service.WebSocket
                 return;
             }
 
-            // Logins and pushes of other clients are not requests.
-            if (jsData["login"] != null || jsData["request"]?["pushType"] != null)
+            // Logins, pushes and caller-ID messages ({"message":…}, frmMainNew) of other clients are
+            // not requests.
+            if (jsData["login"] != null || jsData["request"]?["pushType"] != null || jsData["message"] != null)
                 return;
 
             switch ((string)jsData["processType"])
