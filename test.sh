@@ -19,7 +19,7 @@ cd tests/TaldeRel.Tests/bin/Debug/net48
 cp "$packages"/xunit.runner.console/2.9.3/tools/net48/xunit.* .
 results=$(mktemp)
 status=0
-with_display mono xunit.console.exe TaldeRel.Tests.dll -noshadow -parallel none -xml "$results" || status=$?
+with_display mono xunit.console.exe TaldeRel.Tests.dll -noshadow -parallel none ${XUNIT_ARGS:-} -xml "$results" || status=$?
 python3 - "$results" <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find("assembly")

@@ -10,7 +10,7 @@ STUBS="$(cd "$(dirname "${BASH_SOURCE[0]}")/../stubs" && pwd)"
 start_server() {
     local name=$1 port=$2; shift 2
     dotnet build "$STUBS/$name/$name.csproj" -nologo -v q -clp:ErrorsOnly >"$RUN/$name.build.log" 2>&1 || { cat "$RUN/$name.build.log" >&2; return 1; }
-    [ -f "$RUN/$name.pid" ] && kill "$(cat "$RUN/$name.pid")" 2>/dev/null
+    if [ -f "$RUN/$name.pid" ] && kill "$(cat "$RUN/$name.pid")" 2>/dev/null; then sleep 1; fi
     nohup dotnet "$STUBS/$name/bin/Debug/net10.0/$name.dll" "$@" >"$RUN/$name.log" 2>&1 &
     echo $! >"$RUN/$name.pid"
     for _ in $(seq 60); do

@@ -33,10 +33,11 @@ namespace TaldeRel
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // Mono ends the program on an exception in a window's message handling (Windows shows
-            // it and goes on); there it is logged instead, e.g. Mono's failure to paint a label
-            // of zero width.
+            // it and goes on); there it is logged instead, once per message, e.g. Mono's failure
+            // to paint a label of zero width, which comes back at every paint.
+            var loggedErrors = new HashSet<string>();
             if (Type.GetType("Mono.Runtime") != null)
-                Application.ThreadException += (sender, e) => TaldeRel.Service.Log.LogService.WriteDebugLog(e.Exception.ToString());
+                Application.ThreadException += (sender, e) => { if (loggedErrors.Add(e.Exception.Message)) TaldeRel.Service.Log.LogService.WriteDebugLog(e.Exception.ToString()); };
 
             // Returns before any other step, so a second copy shows nothing.
             if (ApplicationRunningService.AlreadyRunning()) return;

@@ -51,7 +51,8 @@ namespace TaldeRel.Tests
             var shown = new ManualResetEventSlim();
             var ui = new Thread(() =>
             {
-                Application.ThreadException += (s, e) => LogService.WriteDebugLog("UI thread: " + e.Exception);
+                var logged = new HashSet<string>();
+                Application.ThreadException += (s, e) => { if (logged.Add(e.Exception.Message)) LogService.WriteDebugLog("UI thread: " + e.Exception); };
                 try { form = new frmMainNew(); form.Show(); }
                 catch (Exception e) { error = e; }
                 finally { shown.Set(); }
@@ -61,6 +62,9 @@ namespace TaldeRel.Tests
             ui.Start();
             shown.Wait();
             if (error != null) throw error;
+            // Load sets log4net up from ConfigurationManager, which Mono's SOAP client (used by
+            // earlier tests) has switched away from the .config file; the file's setup is put back.
+            log4net.Config.XmlConfigurator.Configure(new FileInfo(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile));
             Form = form;
             ViewAfterLoad = Ui(() => Panel.Controls.Cast<Control>().Single());
         }

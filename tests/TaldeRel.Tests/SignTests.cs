@@ -45,12 +45,15 @@ namespace TaldeRel.Tests
             frmMainNew.beldelixService = new BeldelixService(BackOfficeTests.LocalSettings());
         }
 
+        private readonly WebSocketService earlierSocket;
+
         public SignTests()
         {
             // The program's socket, joined to the relay without WebSocketService's request
             // handling, so that this run answers no other client's requests.
             var service = (WebSocketService)FormatterServices.GetUninitializedObject(typeof(WebSocketService));
             service.webSocket = new WebSocket4Net.WebSocket("ws://127.0.0.1:8080/");
+            earlierSocket = frmMainNew.webSocketService;
             frmMainNew.webSocketService = service;
             // The web app's side: what SignControl pushes under "signing".
             webApp.MessageReceived += (sender, e) =>
@@ -68,6 +71,7 @@ namespace TaldeRel.Tests
         public void Dispose()
         {
             frmMainNew.webSocketService.webSocket.Close();
+            frmMainNew.webSocketService = earlierSocket;
             webApp.Close();
             host.Dispose();
         }
