@@ -32,7 +32,8 @@ start_printers() {
 
 start_services() {
     mkdir -p "$RUN" /BeldelixLocalService
-    BACKOFFICE_RUN="$RUN/backoffice" "$STUBS/BackOffice/start.sh" 8081 >/dev/null
+    BACKOFFICE_RUN="$RUN/backoffice" "$STUBS/BackOffice/start.sh"
+    start_server BackOffice 8081 8081
     start_server WebSocketServer 8080 serve 8080
     start_server LedgerPortal 8093 8093 "$RUN/ledger-portal"
     "$STUBS/serial/devices.sh" start >/dev/null

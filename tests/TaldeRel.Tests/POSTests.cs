@@ -35,6 +35,8 @@ namespace TaldeRel.Tests
 
         private static readonly object setUp = new object();
 
+        private static bool loaded;
+
         /// <summary>
         /// What GetRemoteSettings sets up before it makes the POSController: the WebSocket the
         /// sale's timer writes to, the VAT list and the register limit from the back office; then
@@ -50,9 +52,14 @@ namespace TaldeRel.Tests
                     for (int i = 0; i < 100 && frmMainNew.webSocketService.webSocket.State != WebSocket4Net.WebSocketState.Open; i++)
                         Thread.Sleep(100);
                     Assert.Equal(WebSocket4Net.WebSocketState.Open, frmMainNew.webSocketService.webSocket.State);
+                }
+                // Once, whatever other tests connected before.
+                if (!loaded)
+                {
                     var service = new BeldelixService(BackOfficeTests.LocalSettings());
                     service.GetPOSInfo("1");
                     frmMainNew.kDVDepartmentModel = service.GetKDVDepartments();
+                    loaded = true;
                 }
             }
             GMP3Protocol.Reset();
