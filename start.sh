@@ -7,6 +7,7 @@ cd "$(dirname "$0")"
 . ./scripts/services.sh
 
 need_packages
+need_gdiplus
 dotnet build 003_TaldeRel/TaldeRel.csproj -nologo -v q -clp:ErrorsOnly
 start_services
 app="$PWD/003_TaldeRel/bin/Debug/net48"

@@ -7,6 +7,7 @@ cd "$(dirname "$0")"
 . ./scripts/services.sh
 
 need_packages
+need_gdiplus
 
 dotnet build TaldeRel.slnx -nologo -v q -clp:ErrorsOnly
 

@@ -216,10 +216,6 @@ namespace TaldeRel
         }
         private void PanelMain_ControlAdded(object sender, ControlEventArgs e)
         {
-            // Mono's libgdiplus cannot measure a font of a private collection (Font.Height throws
-            // FontFamilyNotFound, and with it the text boxes' layout), so there the views keep
-            // their designer fonts.
-            if (Type.GetType("Mono.Runtime") != null) return;
             try
             {
                 // Each view is added to a freshly cleared panel, so Controls[0] is the control

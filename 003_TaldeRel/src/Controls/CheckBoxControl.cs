@@ -15,12 +15,5 @@ namespace TaldeRel.Controls
             ForeColor = Color.FromArgb(50, 60, 71);
             FlatAppearance.CheckedBackColor = Color.FromArgb(159, 176, 194);
         }
-
-        /// <summary>Under Mono, a font it can paint with (see TextboxControl.Font).</summary>
-        public override Font Font
-        {
-            get { return base.Font; }
-            set { base.Font = TextboxControl.MeasurableFont(value); }
-        }
     }
 }

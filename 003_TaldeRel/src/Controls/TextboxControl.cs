@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -23,22 +22,5 @@ namespace TaldeRel.Controls
         /// </summary>
         [DefaultValue(10)]
         public int BackAlpha { get; set; } = 10;
-
-        /// <summary>
-        /// Under Mono, libgdiplus cannot measure a font of a PrivateFontCollection family (the
-        /// program's Nunito in frmMainNew.pFont: "FontFamily could not be found"), as a text box
-        /// does when its font is set and a check box when it paints. There these controls take the
-        /// font of the same name from the system (fontconfig); on Windows the font stays as given.
-        /// </summary>
-        public override Font Font
-        {
-            get { return base.Font; }
-            set { base.Font = MeasurableFont(value); }
-        }
-
-        internal static Font MeasurableFont(Font font)
-        {
-            return font != null && Type.GetType("Mono.Runtime") != null ? new Font(font.Name, font.Size, font.Style, font.Unit) : font;
-        }
     }
 }
