@@ -12,10 +12,6 @@ dotnet build 003_TaldeRel/TaldeRel.csproj -nologo -v q -clp:ErrorsOnly
 start_services
 app="$PWD/003_TaldeRel/bin/Debug/net48"
 
-# The Nunito fonts for fontconfig too: under Mono the styled inputs take them by name.
-mkdir -p /usr/local/share/fonts/nunito
-cp 003_TaldeRel/fonts/*.ttf /usr/local/share/fonts/nunito/ && fc-cache -f >/dev/null
-
 # Mono's registry, holding the printer driver's registration that Program.Main looks for.
 export MONO_REGISTRY_PATH="$RUN/registry"
 # A chrome command that records the address the program opens.
