@@ -33,8 +33,8 @@ namespace TaldeRel
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // Mono ends the program on an exception in a window's message handling (Windows shows
-            // it and goes on); there it is logged instead, once per message, e.g. Mono's failure
-            // to paint a label of zero width, which comes back at every paint.
+            // it and goes on); there it is logged instead, once per message, as one that comes
+            // back at every paint would fill the log.
             var loggedErrors = new HashSet<string>();
             if (Type.GetType("Mono.Runtime") != null)
                 Application.ThreadException += (sender, e) => { if (loggedErrors.Add(e.Exception.Message)) TaldeRel.Service.Log.LogService.WriteDebugLog(e.Exception.ToString()); };
