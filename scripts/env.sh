@@ -22,10 +22,10 @@ need_packages() {
 GDIPLUS=/usr/local/lib/taldeRel-gdiplus
 need_gdiplus() {
     if [ ! -s "$GDIPLUS/libgdiplus.so.0" ]; then
-        apt-get install -y -qq --no-install-recommends dpkg-dev pkg-config libglib2.0-dev libcairo2-dev \
-            libfontconfig-dev libfreetype-dev libpng-dev libjpeg-dev libtiff-dev libgif-dev libexif-dev libx11-dev >/dev/null
         sed 's/^Types: deb$/Types: deb-src/' /etc/apt/sources.list.d/debian.sources > /etc/apt/sources.list.d/taldeRel-src.sources
         apt-get update -qq
+        apt-get install -y -qq --no-install-recommends dpkg-dev pkg-config libglib2.0-dev libcairo2-dev \
+            libfontconfig-dev libfreetype-dev libpng-dev libjpeg-dev libtiff-dev libgif-dev libexif-dev libx11-dev >/dev/null
         local src
         src="$(mktemp -d)"
         (cd "$src" && apt-get source -qq libgdiplus >/dev/null 2>&1 && cd libgdiplus-*/ \
