@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Linq;
+using System.Threading;
 using TaldeRel.Controller;
 using TaldeRel.Controls;
 using TaldeRel.Service.Log;
@@ -101,8 +102,12 @@ namespace TaldeRel.Service.WebSocket
             if (slider == null || data == null)
                 return;
 
+            // The clear is waited for, or it may come after the rows added below. Building rows
+            // on this thread leaves WinForms' synchronization context on it, where the clear's
+            // continuation would be posted and, seen live, never run.
+            SynchronizationContext.SetSynchronizationContext(null);
             if ((bool?)data["clear"] == true)
-                slider.ClearRightPanel();
+                slider.ClearRightPanel().Wait();
             foreach (var item in data["items"] ?? Enumerable.Empty<JToken>())
                 slider.AddBasketItem((string)item["itemName"], (string)item["itemCount"], (string)item["itemPrice"]);
             if (data["lastItem"] != null)
