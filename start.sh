@@ -1,11 +1,13 @@
 #!/usr/bin/env bash
 # Starts the program under Mono with the stand-ins it talks to (see README). On a fresh machine it
-# first installs what it needs. The display is $DISPLAY, or a new Xvfb (:99) when none is set.
+# first installs what it needs. The display is $DISPLAY, or a new Xvfb (:99) when none is set, with
+# IceWM on it for the window frames and the tray the program minimizes to.
 set -euo pipefail
 cd "$(dirname "$0")"
 . ./scripts/env.sh
 . ./scripts/services.sh
 
+PACKAGES="$PACKAGES icewm"
 need_packages
 need_gdiplus
 dotnet build 003_TaldeRel/TaldeRel.csproj -nologo -v q -clp:ErrorsOnly
@@ -32,6 +34,8 @@ csharp -e 'Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("CLSID\\{c8c4beba-a
 if [ -z "${DISPLAY:-}" ]; then
     Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &
     export DISPLAY=:99
+    sleep 1
+    icewm >/dev/null 2>&1 &
 fi
 cd "$app"
 exec mono TaldeRel.exe
