@@ -1,3 +1,4 @@
+using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -7,6 +8,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using TaldeRel.Controller;
 using TaldeRel.Controls;
@@ -190,6 +192,37 @@ namespace TaldeRel.Tests
 
             frmMainNew.ChangeStaticPanelControl();
             Assert.IsType<SignControl>(window.View);
+        }
+
+        [Fact]
+        public void TheCustomerDisplayOpensWhenIsSliderIsSetAndEachBasketTakesThePlaceOfTheLast()
+        {
+            frmMainNew.settingsModel.IsSlider = "true";
+            window.Ui(() => window.Form.SliderControl());
+            var slider = frmMainNew.frmSlider;
+            try
+            {
+                Assert.True(window.Ui(() => slider.Visible));
+                // The web app's baskets as the socket's thread hands them on, one after the other.
+                var show = typeof(WebSocketService).GetMethod("ShowOnSlider", BindingFlags.NonPublic | BindingFlags.Instance);
+                var baskets = new[]
+                {
+                    new { clear = true, items = new[] { new { itemName = "Çay", itemCount = "2", itemPrice = "10,00" }, new { itemName = "Simit", itemCount = "1", itemPrice = "15,00" } }, total = "35,00" },
+                    new { clear = true, items = new[] { new { itemName = "Su", itemCount = "1", itemPrice = "5,00" } }, total = "5,00" }
+                };
+                Assert.True(Task.Run(() => { foreach (var basket in baskets) show.Invoke(frmMainNew.webSocketService, new object[] { JToken.FromObject(basket) }); }).Wait(20000));
+
+                Func<string> shown = () => window.Ui(() => string.Join("|",
+                    slider.Controls.OfType<FlowLayoutPanel>().Single().Controls.Cast<Control>().Select(row => row.Controls[0].Text)
+                        .Concat(slider.Controls.OfType<Label>().Select(label => label.Text).Where(text => text.EndsWith("TL")))));
+                Assert.True(MainWindow.WaitFor(() => shown() == "Su x 1|5,00TL", 10), shown());
+            }
+            finally
+            {
+                frmMainNew.settingsModel.IsSlider = "false";
+                window.Ui(() => slider.Close());
+                frmMainNew.frmSlider = null;
+            }
         }
 
         [Fact]

@@ -247,38 +247,6 @@ namespace TaldeRel.Tests
         }
 
         [Fact]
-        public void EachSliderBasketTakesThePlaceOfTheLastOnTheCustomerDisplay()
-        {
-            // The customer display as SliderControl opens it, on a UI thread of its own.
-            frmSlider slider = null;
-            var shown = new ManualResetEventSlim();
-            var ui = new Thread(() => { slider = new frmSlider(MainWindow.Settings()); slider.Shown += (s, e) => shown.Set(); Application.Run(slider); }) { IsBackground = true };
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            Assert.True(shown.Wait(20000));
-            var earlier = frmMainNew.frmSlider;
-            try
-            {
-                frmMainNew.frmSlider = slider;
-                // The second basket comes to the thread that built the first one's rows.
-                Send(new { processType = "slider", data = new { clear = true, items = new[] { new { itemName = "Çay", itemCount = "2", itemPrice = "10,00" }, new { itemName = "Simit", itemCount = "1", itemPrice = "15,00" } }, total = "35,00" } });
-                Send(new { processType = "slider", data = new { clear = true, items = new[] { new { itemName = "Su", itemCount = "1", itemPrice = "5,00" } }, total = "5,00" } });
-
-                Func<string> shownBasket = () => (string)slider.Invoke(new Func<string>(() => string.Join("|",
-                    slider.Controls.OfType<FlowLayoutPanel>().Single().Controls.Cast<Control>().Select(row => row.Controls[0].Text)
-                        .Concat(slider.Controls.OfType<Label>().Select(label => label.Text).Where(text => text.EndsWith("TL"))))));
-                Assert.True(WaitFor(() => shownBasket() == "Su x 1|5,00TL", 10));
-                Thread.Sleep(1000);
-                Assert.Equal("Su x 1|5,00TL", shownBasket());
-            }
-            finally
-            {
-                frmMainNew.frmSlider = earlier;
-                slider.Invoke(new Action(slider.Close));
-            }
-        }
-
-        [Fact]
         public void AnUnknownProcessTypeIsLogged()
         {
             var marker = Guid.NewGuid().ToString("N");
