@@ -11,6 +11,7 @@ using Newtonsoft.Json.Linq;
 using TaldeRel.Controls;
 using TaldeRel.Model;
 using TaldeRel.Service.INI;
+using TaldeRel.Service.Log;
 using TaldeRel.Service.Web;
 using TaldeRel.Service.WebSocket;
 using tr.gov.tubitak.uekae.esya.api.common.util;
@@ -42,6 +43,9 @@ namespace TaldeRel.Tests
             foreach (var name in new[] { "Regular", "Bold", "SemiBold", "Light" })
                 frmMainNew.pFont.AddFontFile(string.Format("{0}/Nunito-{1}.ttf", Application.StartupPath, name));
             Control.CheckForIllegalCrossThreadCalls = false;
+            // As Program.Main under Mono: an error in a message that SignAsync's DoEvents handles
+            // is logged, where Mono's default would close every form (this host among them).
+            Application.ThreadException += (s, e) => LogService.WriteDebugLog("UI thread: " + e.Exception);
             frmMainNew.beldelixService = new BeldelixService(BackOfficeTests.LocalSettings());
         }
 
