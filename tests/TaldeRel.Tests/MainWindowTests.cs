@@ -203,19 +203,28 @@ namespace TaldeRel.Tests
             try
             {
                 Assert.True(window.Ui(() => slider.Visible));
-                // The web app's baskets as the socket's thread hands them on, one after the other.
+                // The web app's baskets as the socket's one thread hands them on, each after the last was shown
+                // (a basket's rows are added by calls that nothing waits for, in no fixed order).
                 var show = typeof(WebSocketService).GetMethod("ShowOnSlider", BindingFlags.NonPublic | BindingFlags.Instance);
                 var baskets = new[]
                 {
-                    new { clear = true, items = new[] { new { itemName = "Çay", itemCount = "2", itemPrice = "10,00" }, new { itemName = "Simit", itemCount = "1", itemPrice = "15,00" } }, total = "35,00" },
-                    new { clear = true, items = new[] { new { itemName = "Su", itemCount = "1", itemPrice = "5,00" } }, total = "5,00" }
+                    (new { clear = true, items = new[] { new { itemName = "Çay", itemCount = "2", itemPrice = "10,00" }, new { itemName = "Simit", itemCount = "1", itemPrice = "15,00" } }, total = "35,00" }, "35,00TL|Simit x 1|Çay x 2"),
+                    (new { clear = true, items = new[] { new { itemName = "Su", itemCount = "1", itemPrice = "5,00" } }, total = "5,00" }, "5,00TL|Su x 1")
                 };
-                Assert.True(Task.Run(() => { foreach (var basket in baskets) show.Invoke(frmMainNew.webSocketService, new object[] { JToken.FromObject(basket) }); }).Wait(20000));
-
                 Func<string> shown = () => window.Ui(() => string.Join("|",
                     slider.Controls.OfType<FlowLayoutPanel>().Single().Controls.Cast<Control>().Select(row => row.Controls[0].Text)
-                        .Concat(slider.Controls.OfType<Label>().Select(label => label.Text).Where(text => text.EndsWith("TL")))));
-                Assert.True(MainWindow.WaitFor(() => shown() == "Su x 1|5,00TL", 10), shown());
+                        .Concat(slider.Controls.OfType<Label>().Select(label => label.Text).Where(text => text.EndsWith("TL"))).OrderBy(text => text, StringComparer.Ordinal)));
+                var seen = new List<string>();
+                Assert.True(Task.Run(() =>
+                {
+                    foreach (var (basket, rows) in baskets)
+                    {
+                        show.Invoke(frmMainNew.webSocketService, new object[] { JToken.FromObject(basket) });
+                        MainWindow.WaitFor(() => shown() == rows, 10);
+                        seen.Add(shown());
+                    }
+                }).Wait(30000));
+                Assert.Equal(baskets.Select(basket => basket.Item2), seen);
             }
             finally
             {
