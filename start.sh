@@ -7,7 +7,6 @@ cd "$(dirname "$0")"
 . ./scripts/env.sh
 . ./scripts/services.sh
 
-PACKAGES="$PACKAGES icewm"
 need_packages
 need_gdiplus
 dotnet build 003_TaldeRel/TaldeRel.csproj -nologo -v q -clp:ErrorsOnly

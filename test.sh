@@ -13,6 +13,10 @@ dotnet build TaldeRel.slnx -nologo -v q -clp:ErrorsOnly
 
 start_services
 
+# The tests write to the program's settings file; it is put back as it was when they end.
+ini=/BeldelixLocalService/set.ini kept=$(mktemp)
+if [ -f $ini ]; then cp $ini "$kept"; trap 'cp "$kept" $ini' EXIT; else trap 'rm -f $ini' EXIT; fi
+
 # The runner runs from the tests' folder, which is then the program's start folder
 # (Application.StartupPath), as the program's own folder is in a run.
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')

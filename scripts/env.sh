@@ -2,7 +2,7 @@
 export MONO_IOMAP=all
 export DEBIAN_FRONTEND=noninteractive
 
-PACKAGES="mono-complete xvfb xauth mariadb-server socat cups printer-driver-cups-pdf poppler-utils"
+PACKAGES="mono-complete xvfb xauth icewm mariadb-server socat cups printer-driver-cups-pdf poppler-utils"
 
 need_packages() {
     local missing=()
@@ -39,7 +39,9 @@ need_gdiplus() {
     export MONO_CONFIG="$GDIPLUS/mono.config"
 }
 
-# Runs a command on the display that is set, or inside a new Xvfb when none is.
+# Runs a command on the display that is set, or inside a new Xvfb when none is, with IceWM on it
+# for the tray the program minimizes to.
 with_display() {
-    if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" "$@"; fi
+    if [ -n "${DISPLAY:-}" ]; then "$@"
+    else xvfb-run -a -s "-screen 0 1280x1024x24" sh -c 'icewm >/dev/null 2>&1 & sleep 1; "$@"' sh "$@"; fi
 }

@@ -383,7 +383,6 @@ namespace TaldeRel
                             }
                         }
                         picBox.Visible = false;
-                        taysk.Wait();
                     });
                 }
             }

@@ -71,8 +71,15 @@ namespace TaldeRel.Tests
             ViewAfterLoad = Ui(() => Panel.Controls.Cast<Control>().Single());
         }
 
-        public T Ui<T>(Func<T> f) => (T)Form.Invoke(f);
-        public void Ui(Action a) => Form.Invoke(a);
+        /// <summary>Runs f on the window's thread; a thread that is stuck (deadlocked) fails the test.</summary>
+        public T Ui<T>(Func<T> f)
+        {
+            if (!Form.InvokeRequired) return f();
+            var call = Form.BeginInvoke(f);
+            if (!call.AsyncWaitHandle.WaitOne(30000)) throw new TimeoutException("The main window's thread does not answer.");
+            return (T)Form.EndInvoke(call);
+        }
+        public void Ui(Action a) => Ui<object>(() => { a(); return null; });
         public Control Find(string name) => Ui(() => Form.Controls.Find(name, true).First());
         public Control Panel => Form.Controls.Find("panelMain", false).Single();
         public Control View => Ui(() => Panel.Controls.Cast<Control>().Single());
@@ -214,14 +221,21 @@ namespace TaldeRel.Tests
                 Func<string> shown = () => window.Ui(() => string.Join("|",
                     slider.Controls.OfType<FlowLayoutPanel>().Single().Controls.Cast<Control>().Select(row => row.Controls[0].Text)
                         .Concat(slider.Controls.OfType<Label>().Select(label => label.Text).Where(text => text.EndsWith("TL"))).OrderBy(text => text, StringComparer.Ordinal)));
+                // The second basket comes while a quiet spell's slideshow (sli_Tick) covers the display.
+                Func<bool> slideshow = () => window.Ui(() => slider.picBox.Parent != null && slider.picBox.Visible);
                 var seen = new List<string>();
                 Assert.True(Task.Run(() =>
                 {
                     foreach (var (basket, rows) in baskets)
                     {
+                        if (seen.Count > 0)
+                        {
+                            window.Ui(() => { slider.slideMode = true; slider.RunSlider(); });
+                            Assert.True(slideshow());
+                        }
                         show.Invoke(frmMainNew.webSocketService, new object[] { JToken.FromObject(basket) });
-                        MainWindow.WaitFor(() => shown() == rows, 10);
-                        seen.Add(shown());
+                        MainWindow.WaitFor(() => shown() == rows && !slideshow(), 10);
+                        seen.Add(shown() + (slideshow() ? " under the slideshow" : ""));
                     }
                 }).Wait(30000));
                 Assert.Equal(baskets.Select(basket => basket.Item2), seen);
@@ -232,6 +246,22 @@ namespace TaldeRel.Tests
                 window.Ui(() => slider.Close());
                 frmMainNew.frmSlider = null;
             }
+        }
+
+        [Fact]
+        public void AYazarkasaAyarAcRequestBringsTheMainWindowUpFromTheTrayAndStopsTheChromeTimer()
+        {
+            new ChromeController().Execute(true);
+            window.Ui(() => window.Form.WindowState = FormWindowState.Minimized);
+            Assert.True(window.Ui(() => frmMainNew.notifyStatic.Visible));
+
+            RequestTests.Send(new { processType = "yazarkasaAyarAc" });
+
+            Assert.True(MainWindow.WaitFor(() => window.Ui(() => !frmMainNew.notifyStatic.Visible && window.Form.Visible && window.Form.WindowState == FormWindowState.Normal)));
+            Assert.False(frmMainNew.timerChromeControl.Enabled);
+            // Once the request is done, the window still answers and paints.
+            Thread.Sleep(1000);
+            window.Ui(() => window.Form.Refresh());
         }
 
         [Fact]

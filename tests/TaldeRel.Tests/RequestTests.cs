@@ -207,35 +207,6 @@ namespace TaldeRel.Tests
         }
 
         [Fact]
-        public void YazarkasaAyarAcBringsTheMainWindowUpAndStopsTheChromeTimer()
-        {
-            // The main window, its Load (the program's start) long done, put away (not minimized here:
-            // that shows a tray balloon on the request's thread, which Mono cannot close at unload).
-            var (main, notify) = (frmMainNew.frmMainNewStatic, frmMainNew.notifyStatic);
-            using (var form = new StartedMain { WindowState = FormWindowState.Maximized })
-            using (var tray = new NotifyIcon { Visible = true })
-            {
-                try
-                {
-                    frmMainNew.frmMainNewStatic = form;
-                    frmMainNew.notifyStatic = tray;
-                    new ChromeController().Execute(true);
-
-                    Send(new { processType = "yazarkasaAyarAc" });
-
-                    Assert.True(WaitFor(() => !tray.Visible, 10));
-                    Assert.True(form.Visible);
-                    Assert.Equal(FormWindowState.Normal, form.WindowState);
-                    Assert.False(frmMainNew.timerChromeControl.Enabled);
-                }
-                finally
-                {
-                    (frmMainNew.frmMainNewStatic, frmMainNew.notifyStatic) = (main, notify);
-                }
-            }
-        }
-
-        [Fact]
         public void ChromeRequestStopsTheTimerThatAutoEnterStarts()
         {
             new ChromeController().Execute(true);
@@ -255,11 +226,6 @@ namespace TaldeRel.Tests
             Assert.True(WaitFor(() => LogSince(logged).Contains("Bilinmeyen tipte bir işlem talebi geldi") && LogSince(logged).Contains(marker), 10));
         }
 
-        private class StartedMain : frmMainNew
-        {
-            protected override void OnLoad(EventArgs e) { }
-        }
-
         private static string Weight(string brand, string userId)
         {
             frmMainNew.otherSettingsModel.ScalesBrand = brand;
@@ -269,7 +235,7 @@ namespace TaldeRel.Tests
         private static object TeraziRequest(string userId) => new { processType = "terazi", data = new { feedback = new { returnUserId = userId } } };
 
         // The web app's side: sends the request and, when a user is named, waits for the push to them.
-        private static JObject Send(object request, string replyUserId = null)
+        internal static JObject Send(object request, string replyUserId = null)
         {
             using (var client = Connect())
             {

@@ -102,6 +102,9 @@ namespace TaldeRel.Service.WebSocket
             if (slider == null || data == null)
                 return;
 
+            // A new basket ends the slideshow (RunSlider's loop), so that the basket is seen.
+            slider.slideMode = false;
+
             // The clear is waited for, or it may come after the rows added below. Building rows
             // on this thread leaves WinForms' synchronization context on it, where the clear's
             // continuation would be posted and, seen live, never run.

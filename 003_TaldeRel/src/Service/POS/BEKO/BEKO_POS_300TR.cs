@@ -654,7 +654,7 @@ namespace TaldeRel.Service.POS.BEKO
 
             return 0;
         }
-    
+
         public object XReport(JObject jsData)
         {
             string modul = (string)jsData["modul"];
@@ -682,5 +682,5 @@ namespace TaldeRel.Service.POS.BEKO
         public void Close()
         {
         }
-}
+    }
 }

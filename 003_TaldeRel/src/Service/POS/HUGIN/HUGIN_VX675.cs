@@ -1052,7 +1052,6 @@ namespace TaldeRel.Service.POS.HUGIN
             else
                 return WebSocketService.GetWebSocketReturnedString("warning", printData: errorDictionary[_response.ErrorCode], modul: modul, feedback: feedback, returnUserId: returnUserId);
         }
-    
 
         public void Close()
         {
@@ -1062,5 +1061,5 @@ namespace TaldeRel.Service.POS.HUGIN
                 this.Connection = null;
             }
         }
-}
+    }
 }
