@@ -176,7 +176,7 @@ namespace TaldeRel.Controller
                     object result = iProc.Execute(jsData);
 
                     if (result is bool)
-                                    _processOtherResult = true;
+                        processOtherResult = (bool)result;
                     else if (result is string)
                         processScalesResult = (string)result;
                 }
