@@ -195,6 +195,13 @@ namespace TaldeRel.Tests
             Send(new { processType = "Restoran", documentType = "Adisyon", data = "Masa 5¡Garson Ali¡Kebap[1]¡Ayran[2]¡Lahmacun[1]¡Teşekkürler" });
             Assert.Equal(new[] { "Masa 5", "Garson Ali", "Kebap", "Lahmacun", "Teşekkürler" }, Lines(NewJobs("TaldeRelPDF", jobs1, 1).Single()));
             Assert.Equal(new[] { "Masa 5", "Garson Ali", "Ayran", "Teşekkürler" }, Lines(NewJobs("TaldeRelPDF2", jobs2, 1).Single()));
+
+            // An empty "[]" tag is printer 0.
+            (jobs1, jobs2) = (Jobs("TaldeRelPDF"), Jobs("TaldeRelPDF2"));
+            new INIService().SetValue("Printer0", "TaldeRelPDF2");
+            Send(new { processType = "Restoran", documentType = "Adisyon", data = "Masa 5¡Ayran[]¡Kebap[1]" });
+            Assert.Equal(new[] { "Masa 5", "Kebap" }, Lines(NewJobs("TaldeRelPDF", jobs1, 1).Single()));
+            Assert.Equal(new[] { "Masa 5", "Ayran" }, Lines(NewJobs("TaldeRelPDF2", jobs2, 1).Single()));
         }
 
         [Fact]

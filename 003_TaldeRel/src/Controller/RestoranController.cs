@@ -24,12 +24,12 @@ namespace TaldeRel.Controller
             PrintModel printModel = new PrintModel();
 
             // The substring runs from the first "[" up to, but not including, the first "]". So
-            // "Masa[3]..." gives "[3", and the Replace calls leave "3". A slip with no "[" makes
-            // Substring throw.
+            // "Masa[3]..." gives "[3", and the Replace calls leave "3". An empty "[]" is printer
+            // 0. A slip with no "[" makes Substring throw.
             number = printString.Substring(printString.IndexOf("["), printString.IndexOf("]") - printString.IndexOf("["));
             number = number.Replace("[", "");
             number = number.Replace("]", "");
-            printModel.printerNo = Convert.ToInt32(number);
+            printModel.printerNo = string.IsNullOrEmpty(number) ? 0 : Convert.ToInt32(number);
             printModel.printingContent = printString;
 
             printModel.printingBeldelixType = (string)jObj["documentType"];
@@ -133,11 +133,13 @@ namespace TaldeRel.Controller
                 string text = string.Empty;
                 foreach (string item in lineText)
                 {
-                    if (item.Contains("[" + itemNoString + "]"))
+                    // An empty "[]" tag belongs to printer 0.
+                    string tag = itemNoString == "0" && item.Contains("[]") ? "[]" : "[" + itemNoString + "]";
+                    if (item.Contains(tag))
                     {
                         // Split dropped the '¡' separators, so the tag is replaced by one. For
                         // printer 2, "Kebap[2]" becomes "Kebap¡".
-                        text += item.Replace("[" + itemNoString + "]", "¡");
+                        text += item.Replace(tag, "¡");
                     }
                 }
                 print.printingContent = printText + text + falseText;
