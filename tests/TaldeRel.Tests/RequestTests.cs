@@ -98,10 +98,10 @@ namespace TaldeRel.Tests
         }
 
         [Fact]
-        public void TeraziGivesTheWeightOfBothBrandsAndMinusTwoFromASilentScale()
+        public void TeraziGivesTheWeightOfBothBrandsAndMinusTwoFromASilentScaleOrNoPort()
         {
             var weight = File.ReadAllText(ScaleWeight);
-            var brand = frmMainNew.otherSettingsModel.ScalesBrand;
+            var (brand, port) = (frmMainNew.otherSettingsModel.ScalesBrand, frmMainNew.otherSettingsModel.ScalesSerial);
             try
             {
                 File.WriteAllText(ScaleWeight, "1.250");
@@ -110,11 +110,14 @@ namespace TaldeRel.Tests
 
                 File.WriteAllText(ScaleWeight, "silent");
                 Assert.Equal("-2", Weight("CAS_ED15", "u-cas-silent"));
+
+                frmMainNew.otherSettingsModel.ScalesSerial = "";
+                Assert.Equal("-2", Weight("DENSI_PC30", "u-densi-no-port"));
             }
             finally
             {
                 File.WriteAllText(ScaleWeight, weight);
-                frmMainNew.otherSettingsModel.ScalesBrand = brand;
+                (frmMainNew.otherSettingsModel.ScalesBrand, frmMainNew.otherSettingsModel.ScalesSerial) = (brand, port);
             }
         }
 
@@ -156,6 +159,7 @@ namespace TaldeRel.Tests
             Assert.Equal("1.250", teraziController.densiParse("S,GS,NT,01,+1.250kg"));
             Assert.Equal("-2", teraziController.densiParse("ST,GS,+01.25kg\r\n"));
             Assert.Equal("0001.250", teraziController.densiParse("ST,NT,+0001.250,kg,0\r\n"));
+            Assert.Equal("0001.250", teraziController.densiParse("ST,GS,+0001.250kg   \r\n"));
             Assert.Equal("-1", teraziController.densiParse("US,NT,-0001.250,kg,0\r\n"));
             Assert.Equal("-2", teraziController.densiParse("garbage"));
         }

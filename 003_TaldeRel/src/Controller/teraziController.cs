@@ -144,7 +144,11 @@ namespace TaldeRel.Controller
             if (!string.IsNullOrEmpty(_comPort))
                 _serialPort = new SerialPort(_comPort, 9600, Parity.None, 8, StopBits.One);
             else
+            {
                 LogService.WriteDebugLog("Tanımlı bir TERAZİ portu bulunamadı");
+                _WEIGHT = "-2";
+                return;
+            }
             // The handler is attached to each newly created port.
             _serialPort.DataReceived += new SerialDataReceivedEventHandler(SerialPortDataReceiver);
             try
@@ -253,15 +257,15 @@ namespace TaldeRel.Controller
                         if (splitWeight.Length < 3)
                             return "-2";
 
-                        // A leading '-' means a negative weight. Otherwise only '+' is removed and
-                        // the rest of the field is returned as it is.
+                        // A leading '-' means a negative weight. Otherwise '+', the unit and the
+                        // line end are removed.
                         if (splitWeight[2][0] == '-')
                         {
                             return "-1";
                         }
                         else
                         {
-                            weight = splitWeight[2].Replace("+", "");
+                            weight = splitWeight[2].Replace("+", "").Replace("kg", "").Trim();
                             if (weight == "0")
                             {
                                 return "0";
