@@ -53,7 +53,7 @@ namespace TaldeRel.Tests
         public void VersionControlAnswersTrueWhenTheWebAppIsNotNewer()
         {
             frmMainNew.VERSION_INFO = "8.51";
-            foreach (var (version, answer) in new[] { ("8.51", "true"), ("8.6", "false") })
+            foreach (var (version, answer) in new[] { ("8.51", "true"), ("8.9", "true"), ("8.52", "false"), ("8.51.1", "false") })
             {
                 var reply = Send(new { processType = "versionControl", data = new { version, feedback = new { returnUserId = "u-version-" + version } } }, "u-version-" + version);
                 Assert.Equal("versionControl", (string)reply["request"]["data"]["type"]);

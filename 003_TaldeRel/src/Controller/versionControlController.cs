@@ -19,15 +19,27 @@ namespace TaldeRel.Controller
             string data = "";
             string userID = feedbackretID;
 
-            double beldeLixVER = double.Parse(_version.Replace(".", ","), new System.Globalization.NumberFormatInfo() { NumberDecimalSeparator = "," });
-            double serviceVER = double.Parse(frmMainNew.VERSION_INFO.Replace(".", ","), new System.Globalization.NumberFormatInfo() { NumberDecimalSeparator = "," });
-            bool isEqual = beldeLixVER <= serviceVER; //Beldelix sürümü Service sürümünden büyük değilse true, aksi halde false döner.
+            bool isEqual = CompareVersions(_version, frmMainNew.VERSION_INFO) <= 0; //Beldelix sürümü Service sürümünden büyük değilse true, aksi halde false döner.
             return WebSocketService.GetWebSocketReturnedString(type, data, null, null, null, userID, isEqual.ToString().ToLower());
         }
 
         public object Response()
         {
             throw new NotImplementedException();
+        }
+
+        private static int CompareVersions(string a, string b)
+        {
+            string[] pa = a.Split('.');
+            string[] pb = b.Split('.');
+            int n = Math.Max(pa.Length, pb.Length);
+            for (int i = 0; i < n; i++)
+            {
+                long x = i < pa.Length ? long.Parse(pa[i], System.Globalization.CultureInfo.InvariantCulture) : 0;
+                long y = i < pb.Length ? long.Parse(pb[i], System.Globalization.CultureInfo.InvariantCulture) : 0;
+                if (x != y) return x.CompareTo(y);
+            }
+            return 0;
         }
     }
 }
