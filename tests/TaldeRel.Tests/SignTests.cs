@@ -301,11 +301,16 @@ namespace TaldeRel.Tests
             Database.Scalar("UPDATE tbedefterdosya SET edd_imzali = NULL WHERE edd_donem = '2024' AND edd_edid IN (1, 2)");
         }
 
+        // The wait handles the control's messages, as the program's message loop does, so the
+        // signing task's calls into the control are answered.
         private static void WaitFor(Func<bool> condition, int seconds = 10)
         {
             var watch = Stopwatch.StartNew();
             while (!condition() && watch.Elapsed.TotalSeconds < seconds)
+            {
+                Application.DoEvents();
                 Thread.Sleep(50);
+            }
         }
 
         /// <summary>

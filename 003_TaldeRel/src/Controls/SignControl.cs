@@ -281,8 +281,8 @@ namespace TaldeRel.Controls
             try
             {
                 isSigning = true;
-                int Mount = cmbMonth.SelectedIndex + 1;
-                dgvEbook.Rows.Clear();
+                int Mount = (int)this.Invoke(new Func<int>(() => cmbMonth.SelectedIndex + 1));
+                this.Invoke(new Action(() => dgvEbook.Rows.Clear()));
 
                 EbookModel modal = frmMainNew.beldelixService.GetEbookDetails(Convert.ToInt32(id), term);
                 // Order per book is: sign the book, request its berat, then sign the berat. The
@@ -463,7 +463,7 @@ namespace TaldeRel.Controls
                     MessageBox.Show("İmzalama işlemleri sonlandı. Liste yenilenecek işlem durumlarını kontrol edebilirsiniz. Hatalı bir işlem durumunda Log sekmesi altından detaylara ulaşabilirsiniz.", "Bilgi!", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 else
                     MessageProcess(errStr, "info", isWebSocket);
-                dgvEbookLoad();
+                this.Invoke(new Action(dgvEbookLoad));
                 lblInfo.Visible = false;
                 lblInfo.Text = string.Empty;
                 picLoader.Visible = false;
