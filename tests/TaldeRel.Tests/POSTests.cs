@@ -214,6 +214,8 @@ namespace TaldeRel.Tests
             GMP3Protocol.Sections.section.Single(s => s.vatId == 6).limit = 90;
             reply = Run(Basket("90"));
             Assert.Equal(("warning", "%20 vergi oranı için kısım limiti geçildiğinden satış yapılamamaktadır."), ((string)reply["type"], (string)reply["data"]));
+            reply = Run(Sale("0", "1", ("1", "1", "7", "2")));
+            Assert.Equal(("warning", "Kdv tanımı yapılmamış"), ((string)reply["type"], (string)reply["data"]));
             Assert.Single(GMP3Protocol.Receipts);
 
             // INGENICO: the register limit from the back office (1500.00), after the discount; the

@@ -379,13 +379,23 @@ namespace TaldeRel.Service.POS.BEKO
             VatsTable vatsTable = GetVatsTable();
             // Items are grouped by their VAT string exactly as sent, so "18" and "18.0" form
             // separate groups. Each rate must match a device VAT rate exactly and have a section,
-            // or the lookups give null.
+            // or the sale is refused with the device's message for the missing one.
             foreach (string item in salesItems.Select(i => i.vat).Distinct())
             {
                 // A "." is turned into "," and parsed with "," as the decimal separator, so "18.5"
                 // and "18,5" both give 18.5.
                 VatTable vatz = vatsTable.vat.Where(i => i.vatRate == Double.Parse(item.Replace(".", ","), new NumberFormatInfo() { NumberDecimalSeparator = "," })).FirstOrDefault();
+                if (vatz == null)
+                {
+                    infoStr = errorDictionary[-43];
+                    return false;
+                }
                 Section section = sectionsTable.section.Where(i => i.vatId == vatz.vatId).FirstOrDefault();
+                if (section == null)
+                {
+                    infoStr = errorDictionary[-1044];
+                    return false;
+                }
                 List<Model.BeldelixPOSSalesItem> items = salesItems.Where(i => i.vat == item).ToList();
                 double total = 0;
                 foreach (var pos in items)
@@ -627,10 +637,13 @@ namespace TaldeRel.Service.POS.BEKO
         public bool ARStatusIsNotSucccesWriteDebugLog(ARStatus ars, string stepInfo)
         {
             // Codes 0, 2 and 4 all map to the success text. The message looks up the dictionary,
-            // so an unmapped status throws here instead of logging.
+            // and an unmapped status is logged by its numeric code.
             if (ars != ARStatus.ARC_STATUS_SUCCESS && ars != ARStatus.ARC_STATUS_SUCCESS2 && ars != ARStatus.ARC_STATUS_SUCCESS3)
             {
-                LogService.WriteDebugLog(String.Format("BEKO POS 300TR cihazı {0} adımında, {1} durumundaydı.", stepInfo, errorDictionary[(int)ars]).ToUpper());
+                string statusText;
+                if (!errorDictionary.TryGetValue((int)ars, out statusText))
+                    statusText = ((int)ars).ToString();
+                LogService.WriteDebugLog(String.Format("BEKO POS 300TR cihazı {0} adımında, {1} durumundaydı.", stepInfo, statusText).ToUpper());
                 return false;
             }
             return true;
