@@ -289,7 +289,7 @@ namespace TaldeRel.Service.POS.HUGIN
                     this.Connection.Open();
 
                     // MatchExternalDevice catches its own pairing failures, so isInitialized
-                    // reflects only whether the port is open. An exception thrown here leaves
+                    // also checks isMatchedBefore. An exception thrown here leaves
                     // Connection set, so the next call closes it instead of opening.
                     this.MatchExternalDevice(_isLogSave);
 
@@ -298,7 +298,7 @@ namespace TaldeRel.Service.POS.HUGIN
                     this.SetFiscalID(FISCAL_ID);
 
                     // bağlantı kontrol edilip dönütc
-                    isInitialized = this.Connection.IsOpen;
+                    isInitialized = this.Connection.IsOpen && isMatchedBefore;
 
 
                 }
@@ -361,9 +361,9 @@ namespace TaldeRel.Service.POS.HUGIN
                 else
                 {
                     CPResponse _response = new CPResponse(this._printer.PrintFoodDocumentHeader());
-                    // ParamList is read without a null check. A null list throws into the catch,
-                    // which returns false with the generic message.
-                    docID = Convert.ToInt32(_response.ParamList[0]);
+                    // ParamList is read only when present, so a failed header still reaches the
+                    // recovery below.
+                    if (_response.ParamList != null) docID = Convert.ToInt32(_response.ParamList[0]);
 
                     if (_response.ErrorCode != 0)
                     {
@@ -577,9 +577,11 @@ namespace TaldeRel.Service.POS.HUGIN
         /// <param name="stepInfo"></param>
         public void StatusIsNotSucccesWriteDebugLog(int statusCode, string stepInfo)
         {
-            // The status code is looked up with the indexer. A code outside 1 to 14, including 0,
-            // throws KeyNotFoundException. Callers inside a try block then take their catch path.
-            LogService.WriteDebugLog(string.Format("HUGIN POS VX675 cihazı {0} adımında, {1} durumdaydı", stepInfo, statusDictionary[statusCode]));
+            // A code outside 1 to 14, including 0, is logged by its number.
+            string statusText;
+            if (!statusDictionary.TryGetValue(statusCode, out statusText))
+                statusText = statusCode.ToString();
+            LogService.WriteDebugLog(string.Format("HUGIN POS VX675 cihazı {0} adımında, {1} durumdaydı", stepInfo, statusText));
         }
 
         /// <summary>
@@ -846,8 +848,9 @@ namespace TaldeRel.Service.POS.HUGIN
             {
                 // Satış süresi bu timer ile tutulur.
                 this.timeOutPrintSales = 0;
-                // A new one-second timer is made on every call. timeOutPrintSales counts
-                // milliseconds in steps of 1000, so five ticks give 5000.
+                // A new one-second timer is made on every call, and the last call's is disposed.
+                // timeOutPrintSales counts milliseconds in steps of 1000, so five ticks give 5000.
+                if (this.timerTimeOutControl != null) this.timerTimeOutControl.Dispose();
                 this.timerTimeOutControl = new System.Timers.Timer(1000);
                 this.timerTimeOutControl.Elapsed += new ElapsedEventHandler(timerTimeOutControl_Elapsed);
                 this.timerTimeOutControl.Enabled = true;
