@@ -229,6 +229,23 @@ namespace TaldeRel.Tests
         }
 
         [Fact]
+        public void IngenicoInvoicesPaidInCashCarryTheInvoiceAndAreClosed()
+        {
+            // faturaTipi 0 is a paper invoice, any other an e-invoice.
+            foreach (var type in new[] { "0", "1" })
+            {
+                Connect("INGENICO_IDE_280");
+                var sale = Basket("90");
+                ((JObject)sale["data"]["satis"]).Merge(new JObject { ["perakendeMi"] = false, ["faturaTipi"] = type, ["vergiTcNo"] = "1234567890", ["faturaSeriNo"] = "A", ["faturaNo"] = "7" });
+
+                Assert.Equal("success", (string)Run(sale)["type"]);
+                var receipt = GmpDevice.Receipts.Single();
+                Assert.True(receipt.hasInvoice);
+                Assert.Equal((90m, true), Printed("INGENICO_IDE_280").Select(r => (r.paid, r.closed)).Single());
+            }
+        }
+
+        [Fact]
         public void AnUnknownBrandIsLoggedAsUndefined()
         {
             var log = LogLength();

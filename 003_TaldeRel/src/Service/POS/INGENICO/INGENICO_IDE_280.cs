@@ -481,6 +481,12 @@ namespace TaldeRel.Service.POS.INGENICO
                         return false;
                     }
                 }
+                else if (nRet != 0)
+                {
+                    HandleErrorCode(nRet, "departman ayarlama");
+                    MessageBox.Show("Departmanlar yazarkasaya yazılamadı.");
+                    return false;
+                }
             }
 
             return true;
@@ -669,7 +675,11 @@ namespace TaldeRel.Service.POS.INGENICO
             }
             invoice.date = new byte[3];
             string datestring = DateTime.Now.Day.ToString().PadLeft(2, '0') + DateTime.Now.Month.ToString().PadLeft(2, '0') + DateTime.Now.Year.ToString().Substring(2, 2).PadLeft(2, '0');
-            nRet = (uint)Json_GMPSmartDLL.prepare_SetInvoice(sendBuffer, sendBufferLen, ref invoice);
+            ConvertStringToHexArray(datestring, ref invoice.date, 3);
+            Array.Reverse(invoice.date);
+            sendBuffer = new byte[1024];
+            sendBufferLen = Json_GMPSmartDLL.prepare_SetInvoice(sendBuffer, sendBuffer.Length, ref invoice);
+            AddIntoCommandBatch("prepare_SetInvoice", 0xFF8A89, sendBuffer, sendBufferLen);
             if (nRet != 0)
             {
                 message = HandleErrorCode(nRet, "fatura bilgisi kısmında");
@@ -748,7 +758,7 @@ namespace TaldeRel.Service.POS.INGENICO
             // Items go to the device in chunks of 10. Ten or fewer items, none included, take one
             // pass. 20 items take 2 passes, and 25 take 2 + 1 = 3 passes of 10, 10 and 5. The
             // first pass also carries every row queued before the items: option flags, the header
-            // and, for e-invoices, the invoice data.
+            // and the invoice data.
             var loopCount = prodCount < 10 ? 1 : prodCount / 10;
             if (prodCount > 10)
                 loopCount = prodCount % 10 == 0 ? loopCount : loopCount + 1;
@@ -1143,12 +1153,23 @@ namespace TaldeRel.Service.POS.INGENICO
             }
 
 
-            // This path handles only card and meal-voucher payments. A "Nakit" entry falls to
-            // default and adds nothing.
+            // Cash payments are only queued. Card and meal-voucher payments call FP3_Payment at
+            // once.
             foreach (var item in wtPosSalesModel.paymentItems)
             {
                 switch (item.paymentType)
                 {
+                    case "Nakit":
+                        ST_PAYMENT_REQUEST stPaymentRequestCash = new ST_PAYMENT_REQUEST();
+                        stPaymentRequestCash.typeOfPayment = (UInt32)GmpSampleSim.TTicketPaymentType.CASH;
+                        stPaymentRequestCash.subtypeOfPayment = (UInt32)GmpSampleSim.TTicketPaymentSubType.NONE;
+                        stPaymentRequestCash.payAmount = Convert.ToUInt32(double.Parse(item.amount.Replace(".", ","), new NumberFormatInfo() { NumberDecimalSeparator = "," }) * 100);
+                        stPaymentRequestCash.payAmountCurrencyCode = (UInt16)949;
+                        sendBuffer = new byte[1024];
+                        sendBufferLen = 0;
+                        sendBufferLen = Json_GMPSmartDLL.prepare_Payment(sendBuffer, sendBuffer.Length, ref stPaymentRequestCash);
+                        AddIntoCommandBatch("prepare_Payment", 0xFF8A89, sendBuffer, sendBufferLen);
+                        break;
                     case "Kredi":
                         ST_PAYMENT_REQUEST stPaymentRequestCredit = new ST_PAYMENT_REQUEST();
                         stPaymentRequestCredit.typeOfPayment = (UInt32)TTicketPaymentType.CREDIT_CARD;
