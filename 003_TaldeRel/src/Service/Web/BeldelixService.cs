@@ -157,7 +157,7 @@ namespace TaldeRel.Service.Web
                         posInfo.PosPort = row.Element("ks_port").Value;
                         posInfo.PosIP = row.Element("ks_ip").Value;
                         posInfo.PosIsLogSave = (row.Element("ks_log").Value == "0") ? false : true;
-                        posInfo.PosID = row.Element("kst_kasaid")?.ToString() ?? string.Empty;
+                        posInfo.PosID = row.Element("kst_kasaid")?.Value ?? string.Empty;
                         // ks_limit is stored scaled by 100. For example, "150000" becomes 1500. A
                         // non-numeric value throws, and the method then returns null.
                         limit = Convert.ToDouble(row.Element("ks_limit").Value) / 100;
@@ -234,10 +234,10 @@ namespace TaldeRel.Service.Web
 
                         var phoneNumber = string.Empty;
                         phoneNumber = !string.IsNullOrEmpty(row.Element("si_cep2").Value) ? row.Element("si_cep2").Value : string.Empty;
-                        phoneNumber = !string.IsNullOrEmpty(row.Element("si_cep").Value) ? row.Element("si_cep").Value : string.Empty;
+                        phoneNumber = !string.IsNullOrEmpty(row.Element("si_cep").Value) ? row.Element("si_cep").Value : phoneNumber;
 
-                        phoneNumber = !string.IsNullOrEmpty(row.Element("si_tel2").Value) ? row.Element("si_tel2").Value : string.Empty;
-                        phoneNumber = !string.IsNullOrEmpty(row.Element("si_tel").Value) ? row.Element("si_tel").Value : string.Empty;
+                        phoneNumber = !string.IsNullOrEmpty(row.Element("si_tel2").Value) ? row.Element("si_tel2").Value : phoneNumber;
+                        phoneNumber = !string.IsNullOrEmpty(row.Element("si_tel").Value) ? row.Element("si_tel").Value : phoneNumber;
 
                         companyInfo.CompanyPhone = phoneNumber;
                     }
