@@ -886,7 +886,7 @@ namespace TaldeRel
                     // Placeholders {2} and {3} appear only when auto-login is on. String.Format
                     // ignores unused arguments, so credentials are left out of the URL otherwise.
                     // At a 1920x1080 primary screen this gives yukseklik=1080&genislik=1920.
-                    string arg = "http://{0}/main.php?mno={1}&yukseklik=" + yKey + "&genislik=" + xKey + "&provider=beldelix&lang=tr_TR" +
+                    string arg = ((Convert.ToBoolean(settingsModel.IsLocal)) ? "http" : "https") + "://{0}/main.php?mno={1}&yukseklik=" + yKey + "&genislik=" + xKey + "&provider=beldelix&lang=tr_TR" +
                     ((isAutoLogin) ? "&qlu={2}&qlp={3}" : String.Empty) +
                     "&autologin=true&fullscreen=true";
 
@@ -1002,10 +1002,16 @@ namespace TaldeRel
                     {
                         // CallerIdUrl must already contain a query string, since the number is
                         // added with "&". For example "...musteritanima.php?apikey=KEY" becomes
-                        // "...?apikey=KEY&phoneNumber=5551234". The response task is not awaited,
-                        // so failures after the request starts are not caught here.
+                        // "...?apikey=KEY&phoneNumber=5551234". The response is closed when it
+                        // comes, and a failure after the request starts is logged.
                         WebRequest request = WebRequest.Create(String.Format("{0}&phoneNumber={1}", settingsModel.CallerIdUrl, clearNumber));
-                        request.GetResponseAsync();
+                        request.GetResponseAsync().ContinueWith(t =>
+                        {
+                            if (t.Status == TaskStatus.RanToCompletion)
+                                t.Result.Dispose();
+                            else if (t.IsFaulted)
+                                LogService.WriteDebugLog("CallerID için isteği esnasında hata oluştu." + t.Exception.GetBaseException().Message);
+                        });
 
                     }
 

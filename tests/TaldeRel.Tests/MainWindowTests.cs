@@ -329,11 +329,15 @@ namespace TaldeRel.Tests
             {
                 settings.IsLocal = "false";
                 settings.CallerIdUrl = string.Format("http://127.0.0.1:{0}/musteritanima.php?apikey=KEY", port);
-                var request = listener.GetContextAsync();
-                ring("5554445566");
-                Assert.True(request.Wait(15000));
-                Assert.Equal("/musteritanima.php?apikey=KEY&phoneNumber=5554445566", request.Result.Request.Url.PathAndQuery);
-                request.Result.Response.Close();
+                // More rings than the two connections a host gets at a time.
+                foreach (var number in new[] { "5554445566", "5554445567", "5554445568" })
+                {
+                    var request = listener.GetContextAsync();
+                    ring(number);
+                    Assert.True(request.Wait(15000));
+                    Assert.Equal("/musteritanima.php?apikey=KEY&phoneNumber=" + number, request.Result.Request.Url.PathAndQuery);
+                    request.Result.Response.Close();
+                }
             }
             finally
             {
