@@ -9,9 +9,9 @@ cd "$(dirname "$0")"
 
 need_packages
 need_gdiplus
-dotnet build 003_TaldeRel/TaldeRel.csproj -nologo -v q -clp:ErrorsOnly
+dotnet build TaldeRel/TaldeRel.csproj -nologo -v q -clp:ErrorsOnly
 start_services
-app="$PWD/003_TaldeRel/bin/Debug/net48"
+app="$PWD/TaldeRel/bin/Debug/net48"
 
 # Mono's registry, holding the printer driver's registration that Program.Main looks for.
 export MONO_REGISTRY_PATH="$RUN/registry"

@@ -19,7 +19,7 @@ static class MakeArt
 
     static void Main(string[] args)
     {
-        string src = args[0];          // 003_TaldeRel/src
+        string src = args[0];          // TaldeRel/src
         string icoOut = args[1];       // where icon-wt.ico goes
 
         byte[] ico = IconBytes();

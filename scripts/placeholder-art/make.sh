@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Regenerates the placeholder art (the .resx files of 003_TaldeRel/src and 003_TaldeRel/icon-wt.ico)
+# Regenerates the placeholder art (the .resx files of TaldeRel/src and TaldeRel/icon-wt.ico)
 # with MakeArt.cs under Mono. The outputs are committed; run this only to remake them.
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
@@ -7,4 +7,4 @@ root="$(cd "$here/../.." && pwd)"
 tmp="$(mktemp -d)"
 trap 'rm -rf "$tmp"' EXIT
 mcs -nologo -out:"$tmp/MakeArt.exe" -r:System.Windows.Forms -r:System.Drawing "$here/MakeArt.cs"
-mono "$tmp/MakeArt.exe" "$root/003_TaldeRel/src" "$root/003_TaldeRel/icon-wt.ico"
+mono "$tmp/MakeArt.exe" "$root/TaldeRel/src" "$root/TaldeRel/icon-wt.ico"

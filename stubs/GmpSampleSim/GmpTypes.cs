@@ -1,5 +1,5 @@
 // Stand-in for the GMP3 sample application's interop types (GmpSampleSim namespace) that
-// INGENICO_IDE_280 uses beside 003_TaldeRel/src/GmpSampleSim/Defs.cs. Compiled into 003 together
+// INGENICO_IDE_280 uses beside TaldeRel/src/GmpSampleSim/Defs.cs. Compiled into TaldeRel together
 // with Defs.cs, whose types (ST_TAX_RATE, ST_FUNCTION_PARAMETERS) these calls take.
 namespace GmpSampleSim
 {
