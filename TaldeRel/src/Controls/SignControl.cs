@@ -135,9 +135,9 @@ namespace TaldeRel.Controls
             DataSet ds = new DataSet();
             // Month index is zero-based, so "Ocak" at index 0 becomes month 1 and "Aralık" becomes
             // 12.
-            int Mount = cmbMonth.SelectedIndex + 1;
+            int month = cmbMonth.SelectedIndex + 1;
             string term = cmbTerm.SelectedValue.ToString();
-            ds.ReadXml(frmMainNew.beldelixService.GetEbook(term, Mount));
+            ds.ReadXml(frmMainNew.beldelixService.GetEbook(term, month));
 
             if (ds.Tables.Count > 0)
             {
@@ -192,7 +192,7 @@ namespace TaldeRel.Controls
             else
             {
                 lblInfo.Visible = true;
-                lblInfo.Text = string.Format("{0}/{1} dönemine ait bir kayıt bulunamadı.", Mount, term);
+                lblInfo.Text = string.Format("{0}/{1} dönemine ait bir kayıt bulunamadı.", month, term);
                 // Lets the label paint at once, since no grid refresh follows on this path.
                 Application.DoEvents();
             }
@@ -281,63 +281,63 @@ namespace TaldeRel.Controls
             try
             {
                 isSigning = true;
-                int Mount = (int)this.Invoke(new Func<int>(() => cmbMonth.SelectedIndex + 1));
+                int month = (int)this.Invoke(new Func<int>(() => cmbMonth.SelectedIndex + 1));
                 this.Invoke(new Action(() => dgvEbook.Rows.Clear()));
 
-                EbookModel modal = frmMainNew.beldelixService.GetEbookDetails(Convert.ToInt32(id), term);
+                EbookModel model = frmMainNew.beldelixService.GetEbookDetails(Convert.ToInt32(id), term);
                 // Order per book is: sign the book, request its berat, then sign the berat. The
                 // journal (Y) goes first, then the ledger (K), then the inventory (E), and the
                 // report (DR) last. Only steps still flagged "H" are run.
-                if (modal.ed_yevimza == "H")
-                    SignAndSend(id, "Y", term, Mount.ToString(), modal.ed_yevdosyadi, modal.ed_vergino, isWebSocket);
-                if (modal.ed_yevberat == "H")
+                if (model.ed_yevimza == "H")
+                    SignAndSend(id, "Y", term, month.ToString(), model.ed_yevdosyadi, model.ed_vergino, isWebSocket);
+                if (model.ed_yevberat == "H")
                     PatentRequest(id, "YB", term, isWebSocket);
                 // The berat file name comes from the book name with the type marker swapped, e.g.
                 // "ABC-Y-1.tmp" becomes "ABC-YB-1.tmp".
-                if (modal.ed_yevberatimza == "H")
-                    SignAndSend(id, "YB", term, Mount.ToString(), modal.ed_yevdosyadi.Replace("-Y-", "-YB-"), modal.ed_vergino, isWebSocket);
-                if (modal.ed_kebimza == "H")
-                    SignAndSend(id, "K", term, Mount.ToString(), modal.ed_kebdosyadi, modal.ed_vergino, isWebSocket);
-                if (modal.ed_kebberat == "H")
+                if (model.ed_yevberatimza == "H")
+                    SignAndSend(id, "YB", term, month.ToString(), model.ed_yevdosyadi.Replace("-Y-", "-YB-"), model.ed_vergino, isWebSocket);
+                if (model.ed_kebimza == "H")
+                    SignAndSend(id, "K", term, month.ToString(), model.ed_kebdosyadi, model.ed_vergino, isWebSocket);
+                if (model.ed_kebberat == "H")
                     PatentRequest(id, "KB", term, isWebSocket);
-                if (modal.ed_kebberatimza == "H")
-                    SignAndSend(id, "KB", term, Mount.ToString(), modal.ed_kebdosyadi.Replace("-K-", "-KB-"), modal.ed_vergino, isWebSocket);
-                if (modal.ed_envimza == "H")
-                    SignAndSend(id, "E", term, Mount.ToString(), modal.ed_envdosyadi, modal.ed_vergino, isWebSocket);
-                if (modal.ed_envberat == "H")
+                if (model.ed_kebberatimza == "H")
+                    SignAndSend(id, "KB", term, month.ToString(), model.ed_kebdosyadi.Replace("-K-", "-KB-"), model.ed_vergino, isWebSocket);
+                if (model.ed_envimza == "H")
+                    SignAndSend(id, "E", term, month.ToString(), model.ed_envdosyadi, model.ed_vergino, isWebSocket);
+                if (model.ed_envberat == "H")
                     PatentRequest(id, "EB", term, isWebSocket);
-                if (modal.ed_envberatimza == "H")
-                    SignAndSend(id, "EB", term, Mount.ToString(), modal.ed_envdosyadi.Replace("-E-", "-EB-"), modal.ed_vergino, isWebSocket);
+                if (model.ed_envberatimza == "H")
+                    SignAndSend(id, "EB", term, month.ToString(), model.ed_envdosyadi.Replace("-E-", "-EB-"), model.ed_vergino, isWebSocket);
                 // The report is signed only when the period has one (flag "E").
-                if (modal.ed_defterraporu == "E")
+                if (model.ed_defterraporu == "E")
                 {
-                    if (modal.ed_defterraporuimza == "H")
-                        SignAndSend(id, "DR", term, Mount.ToString(), modal.ed_defterraporudosyadi, modal.ed_vergino, isWebSocket);
+                    if (model.ed_defterraporuimza == "H")
+                        SignAndSend(id, "DR", term, month.ToString(), model.ed_defterraporudosyadi, model.ed_vergino, isWebSocket);
                 }
                 // This drops the last four characters, i.e. the ".tmp" extension.
-                var dosyaAdi = modal.ed_kebdosyadi.Substring(0, modal.ed_kebdosyadi.Length - 4);
+                var dosyaAdi = model.ed_kebdosyadi.Substring(0, model.ed_kebdosyadi.Length - 4);
                 // The verbatim @"\\" puts two backslashes after the tax number. The path is
                 // relative, so it resolves against the working directory. CreateDirectory leaves
                 // an existing folder as it is and returns its full path.
-                var fullPath = Directory.CreateDirectory(modal.ed_vergino + @"\\" + term + @"\" + Mount.ToString() + @"\").FullName;
+                var fullPath = Directory.CreateDirectory(model.ed_vergino + @"\\" + term + @"\" + month.ToString() + @"\").FullName;
                 var son = fullPath;
-                var Yeveds = modal.ed_yevdosyadi.Replace(".tmp", ".zip");
-                var Yevebed = modal.ed_yevdosyadi.Replace("-Y-", "-YB-").Replace(".tmp", ".zip");
+                var Yeveds = model.ed_yevdosyadi.Replace(".tmp", ".zip");
+                var Yevebed = model.ed_yevdosyadi.Replace("-Y-", "-YB-").Replace(".tmp", ".zip");
 
-                var Keds = modal.ed_kebdosyadi.Replace(".tmp", ".zip");
-                var Kebed = modal.ed_kebdosyadi.Replace("-K-", "-KB-").Replace(".tmp", ".zip");
+                var Keds = model.ed_kebdosyadi.Replace(".tmp", ".zip");
+                var Kebed = model.ed_kebdosyadi.Replace("-K-", "-KB-").Replace(".tmp", ".zip");
 
-                var Envds = modal.ed_envdosyadi.Replace(".tmp", ".zip");
-                var Envebd = modal.ed_envdosyadi.Replace("-E-", "-EB-").Replace(".tmp", ".zip");
+                var Envds = model.ed_envdosyadi.Replace(".tmp", ".zip");
+                var Envebd = model.ed_envdosyadi.Replace("-E-", "-EB-").Replace(".tmp", ".zip");
 
-                var Eveds = modal.ed_yevdosyadi.Replace(".tmp", ".xml");
-                var Evebed = modal.ed_yevdosyadi.Replace("-Y-", "-YB-").Replace(".tmp", ".xml");
+                var Eveds = model.ed_yevdosyadi.Replace(".tmp", ".xml");
+                var Evebed = model.ed_yevdosyadi.Replace("-Y-", "-YB-").Replace(".tmp", ".xml");
                 
-                var Kexds = modal.ed_kebdosyadi.Replace(".tmp", ".xml");
-                var Kebxed = modal.ed_kebdosyadi.Replace("-K-", "-KB-").Replace(".tmp", ".xml");
+                var Kexds = model.ed_kebdosyadi.Replace(".tmp", ".xml");
+                var Kebxed = model.ed_kebdosyadi.Replace("-K-", "-KB-").Replace(".tmp", ".xml");
 
-                var Envxds = modal.ed_envdosyadi.Replace(".tmp", ".xml");
-                var Envbxd = modal.ed_envdosyadi.Replace("-E-", "-EB-").Replace(".tmp", ".xml");
+                var Envxds = model.ed_envdosyadi.Replace(".tmp", ".xml");
+                var Envbxd = model.ed_envdosyadi.Replace("-E-", "-EB-").Replace(".tmp", ".xml");
 
                 var fileList = new[] { fullPath + Yeveds, fullPath + Yevebed, fullPath + Keds, fullPath + Kebed, fullPath + Envds, fullPath + Envebd };
                 try
@@ -400,41 +400,41 @@ namespace TaldeRel.Controls
 
                 // Portal sending happens only when the server confirms that earlier pieces have
                 // been sent. Otherwise only the error is reported.
-                if (frmMainNew.beldelixService.CheckPreviousPiece(Mount.ToString(), term, piece)) //önceki parçaların gönderilip gönderilmediğinin kontrolü
+                if (frmMainNew.beldelixService.CheckPreviousPiece(month.ToString(), term, piece)) //önceki parçaların gönderilip gönderilmediğinin kontrolü
                 {
                     // Details are read again because the signing steps above changed the flags on
                     // the server.
-                    modal = frmMainNew.beldelixService.GetEbookDetails(Convert.ToInt32(id), term);
+                    model = frmMainNew.beldelixService.GetEbookDetails(Convert.ToInt32(id), term);
                     // When a report file exists, its signature is also required before any berat
                     // is sent.
-                    if (!string.IsNullOrEmpty(modal.ed_defterraporudosyadi))
+                    if (!string.IsNullOrEmpty(model.ed_defterraporudosyadi))
                     {
-                        if (modal.ed_yevberatimza == "E" && modal.ed_kebberatimza == "E" &&
-                       modal.ed_envberatimza == "E" && modal.ed_defterraporuimza == "E")
+                        if (model.ed_yevberatimza == "E" && model.ed_kebberatimza == "E" &&
+                       model.ed_envberatimza == "E" && model.ed_defterraporuimza == "E")
                         {
-                            if (modal.ed_yevberatonay != "E")
-                                SendBerat2EdefterPortal(modal.ed_yevberatgonderim, id, "YB", modal.ed_yevberatdosyadi, Mount.ToString(), modal.ed_vergino, term, isWebSocket, fullPath);
+                            if (model.ed_yevberatonay != "E")
+                                SendBerat2EdefterPortal(model.ed_yevberatgonderim, id, "YB", model.ed_yevberatdosyadi, month.ToString(), model.ed_vergino, term, isWebSocket, fullPath);
 
-                            if (modal.ed_kebberatonay != "E")
-                                SendBerat2EdefterPortal(modal.ed_kebberatgonderim, id, "KB", modal.ed_kebberatdosyadi, Mount.ToString(), modal.ed_vergino, term, isWebSocket, fullPath);
+                            if (model.ed_kebberatonay != "E")
+                                SendBerat2EdefterPortal(model.ed_kebberatgonderim, id, "KB", model.ed_kebberatdosyadi, month.ToString(), model.ed_vergino, term, isWebSocket, fullPath);
 
-                            if (modal.ed_envberatonay != "E")
-                                SendBerat2EdefterPortal(modal.ed_envberatgonderim, id, "EB", modal.ed_envberatdosyadi, Mount.ToString(), modal.ed_vergino, term, isWebSocket, fullPath);
+                            if (model.ed_envberatonay != "E")
+                                SendBerat2EdefterPortal(model.ed_envberatgonderim, id, "EB", model.ed_envberatdosyadi, month.ToString(), model.ed_vergino, term, isWebSocket, fullPath);
                         }
                     }
                     else
                     {
-                        if (modal.ed_yevberatimza == "E" && modal.ed_kebberatimza == "E" &&
-                       modal.ed_envberatimza == "E")
+                        if (model.ed_yevberatimza == "E" && model.ed_kebberatimza == "E" &&
+                       model.ed_envberatimza == "E")
                         {
-                            if (modal.ed_yevberatonay != "E")
-                                SendBerat2EdefterPortal(modal.ed_yevberatgonderim, id, "YB", modal.ed_yevberatdosyadi, Mount.ToString(), modal.ed_vergino, term, isWebSocket, fullPath);
+                            if (model.ed_yevberatonay != "E")
+                                SendBerat2EdefterPortal(model.ed_yevberatgonderim, id, "YB", model.ed_yevberatdosyadi, month.ToString(), model.ed_vergino, term, isWebSocket, fullPath);
 
-                            if (modal.ed_kebberatonay != "E")
-                                SendBerat2EdefterPortal(modal.ed_kebberatgonderim, id, "KB", modal.ed_kebberatdosyadi, Mount.ToString(), modal.ed_vergino, term, isWebSocket, fullPath);
+                            if (model.ed_kebberatonay != "E")
+                                SendBerat2EdefterPortal(model.ed_kebberatgonderim, id, "KB", model.ed_kebberatdosyadi, month.ToString(), model.ed_vergino, term, isWebSocket, fullPath);
 
-                            if (modal.ed_envberatonay != "E")
-                                SendBerat2EdefterPortal(modal.ed_envberatgonderim, id, "EB", modal.ed_envberatdosyadi, Mount.ToString(), modal.ed_vergino, term, isWebSocket, fullPath);
+                            if (model.ed_envberatonay != "E")
+                                SendBerat2EdefterPortal(model.ed_envberatgonderim, id, "EB", model.ed_envberatdosyadi, month.ToString(), model.ed_vergino, term, isWebSocket, fullPath);
                         }
                     }
                 }
@@ -488,7 +488,7 @@ namespace TaldeRel.Controls
             string wtXML = frmMainNew.beldelixService.EbookPatent(id, ebookType, term);
             return WTRequestParser(ref wtXML);
         }
-        public void SignAndSend(string id, string ebookType, string term, string mount, string fileName, string vatNo, bool isWebSocket)
+        public void SignAndSend(string id, string ebookType, string term, string month, string fileName, string vatNo, bool isWebSocket)
         {
 
             SignService sigServices = new SignService();
@@ -504,7 +504,7 @@ namespace TaldeRel.Controls
                 if (sigServices.Sign(ref wtXML, ebookType, fileName, ref errStr, isWebSocket))
                 {
                     MessageProcess(string.Format("{0} imzalı dosyası sunucuya kaydediliyor.{1}Lütfen bekleyiniz.", ebookNameDic[ebookType], Environment.NewLine), "info", isWebSocket);
-                    byte[] zipBytes = sigServices.GetByteFromFile(sigServices.CreateZip(ebookType, wtXML, fileName, term, mount.ToString(), vatNo));
+                    byte[] zipBytes = sigServices.GetByteFromFile(sigServices.CreateZip(ebookType, wtXML, fileName, term, month, vatNo));
                     string response = frmMainNew.beldelixService.SetEbook(id, zipBytes, ebookType, term);
                     WTRequestParser(ref response);
                 }
@@ -556,7 +556,7 @@ namespace TaldeRel.Controls
                 }
             }
         }
-        public void SendBerat2EdefterPortal(string isSend, string id, string ebookType, string fileName, string mount, string vatNo, string term, bool isWebSocket, string fullname)
+        public void SendBerat2EdefterPortal(string isSend, string id, string ebookType, string fileName, string month, string vatNo, string term, bool isWebSocket, string fullname)
         {
             SignSOAP sendSoap = new SignSOAP(signModel.Pin);
             XDocument sendDocument = new XDocument();

@@ -55,12 +55,12 @@ namespace TaldeRel.Service.Sign
 
         /// <summary>
         /// Writes the signed xml as fileName with ".xml" for ".tmp" into the zip fileName with
-        /// ".zip", in the folder {vatNo}\\{term}\{mount}\ under the working folder (the folder that
+        /// ".zip", in the folder {vatNo}\\{term}\{month}\ under the working folder (the folder that
         /// SignControl unpacks and repacks), and returns the zip's path.
         /// </summary>
-        public string CreateZip(string ebookType, string xml, string fileName, string term, string mount, string vatNo)
+        public string CreateZip(string ebookType, string xml, string fileName, string term, string month, string vatNo)
         {
-            string folder = Directory.CreateDirectory(vatNo + @"\\" + term + @"\" + mount + @"\").FullName;
+            string folder = Directory.CreateDirectory(vatNo + @"\\" + term + @"\" + month + @"\").FullName;
             // Under Mono with MONO_IOMAP, FullName maps the backslashes but the folder made above
             // keeps them in its name; this makes the mapped one. On Windows it is the same folder.
             Directory.CreateDirectory(folder);

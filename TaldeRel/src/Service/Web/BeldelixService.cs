@@ -612,11 +612,11 @@ namespace TaldeRel.Service.Web
         /// berat approval other than 'E'. Any error returns false, so the caller is blocked rather
         /// than let through.
         /// </summary>
-        public bool CheckPreviousPiece(string mount, string term, string piece)
+        public bool CheckPreviousPiece(string month, string term, string piece)
         {
             try
             {
-                var query = $"SELECT * FROM {SqlTable("edefter", term)} WHERE ed_yil = {SqlString(term)} AND ed_ay = {SqlString(mount)} AND (ed_yevberatonay != 'E' OR ed_kebberatonay != 'E') AND ed_parcano < {SqlString(piece)}";
+                var query = $"SELECT * FROM {SqlTable("edefter", term)} WHERE ed_yil = {SqlString(term)} AND ed_ay = {SqlString(month)} AND (ed_yevberatonay != 'E' OR ed_kebberatonay != 'E') AND ed_parcano < {SqlString(piece)}";
                 var xml = beldelixService.exportDataXML(_TOKEN, query).WebServiceXMLParse();
 
                 var xDoc = XDocument.Parse(xml);
