@@ -360,7 +360,7 @@ namespace TaldeRel
                     Controls.Add(picBox);
                     picBox.Visible = true;
                     picBox.BringToFront();
-                    taysk = Task.Factory.StartNew(() =>
+                    slideTask = Task.Factory.StartNew(() =>
                     {
                         // Each image stays for 3000 ms, so four images make a 12 s cycle.
                         // slideMode is checked before each image, so clearing it ends the show
@@ -392,7 +392,7 @@ namespace TaldeRel
             }
         }
 
-        Task taysk;
+        Task slideTask;
         
 
     }

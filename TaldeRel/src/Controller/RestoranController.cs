@@ -77,13 +77,13 @@ namespace TaldeRel.Controller
             List<string> printNumbers = new List<string>();
             // Set to 1 at the first bracketed line, so later unbracketed lines go to the footer
             // instead of the header.
-            int test = 0;
+            int itemsSeen = 0;
             foreach (string item in splitWithPrinter)
             {
                 string tempItem = item;
                 if (tempItem.Contains("["))
                 {
-                    test = 1;
+                    itemsSeen = 1;
                     tempItem = tempItem.Substring(tempItem.IndexOf("["), tempItem.IndexOf("]") - tempItem.IndexOf("["));
                     tempItem = tempItem.Replace("[", "");
                     tempItem = tempItem.Replace("]", "");
@@ -116,7 +116,7 @@ namespace TaldeRel.Controller
                 }
                 else
                 {
-                    if (test == 0)
+                    if (itemsSeen == 0)
                         printText += tempItem + "¡";
                     else
                         falseText += tempItem + "¡";

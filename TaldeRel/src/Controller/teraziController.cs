@@ -81,9 +81,9 @@ namespace TaldeRel.Controller
                         System.Threading.Thread.Sleep(50);
                     }
                     string tmpWeigth = line.Split('S').Last().Replace(" ", "").Replace("kg", "").Replace("k", "").Replace("g", "").Replace("T.NT.0?.", "").Replace("T,NT,0?,", "").Replace("\r", "").Replace("\n", "");
-                    string[] test = tmpWeigth.Split(new[] { "?.", "?," }, StringSplitOptions.None);
+                    string[] parts = tmpWeigth.Split(new[] { "?.", "?," }, StringSplitOptions.None);
                     // Keeps the text after the last "?." or "?," separator.
-                    _WEIGHT = test.Length > 0 ? test.Last() : tmpWeigth;
+                    _WEIGHT = parts.Length > 0 ? parts.Last() : tmpWeigth;
                     if (string.IsNullOrEmpty(_WEIGHT))
                         _WEIGHT = "-2";
                     // The port is closed after every request, so the next call reopens it with the

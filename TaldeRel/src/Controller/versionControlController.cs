@@ -19,8 +19,8 @@ namespace TaldeRel.Controller
             string data = "";
             string userID = feedbackretID;
 
-            bool isEqual = CompareVersions(_version, frmMainNew.VERSION_INFO) <= 0; //Beldelix sürümü Service sürümünden büyük değilse true, aksi halde false döner.
-            return WebSocketService.GetWebSocketReturnedString(type, data, null, null, null, userID, isEqual.ToString().ToLower());
+            bool isNotNewer = CompareVersions(_version, frmMainNew.VERSION_INFO) <= 0; //Beldelix sürümü Service sürümünden büyük değilse true, aksi halde false döner.
+            return WebSocketService.GetWebSocketReturnedString(type, data, null, null, null, userID, isNotNewer.ToString().ToLower());
         }
 
         public object Response()
