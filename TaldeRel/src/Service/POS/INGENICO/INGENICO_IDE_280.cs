@@ -165,8 +165,8 @@ namespace TaldeRel.Service.POS.INGENICO
             ST_TICKET stTicketTemp = new ST_TICKET();
             ulong optionFlag = 0;
             UpdateTrxHandles(CurrentInterface);
-            nRet = GMPSmartDLL.FP3_OptionFlags(CurrentInterface, GetTransactionHandle(CurrentInterface), ref optionFlag, (0x1 | 0x2 | 0x4), 0, 60000);
-            nRet = Json_GMPSmartDLL.FP3_GetTicket(CurrentInterface, GetTransactionHandle(CurrentInterface), ref stTicketTemp, 60000);
+            nRet = GMPSmartDLL.FP3_OptionFlags(CurrentInterface, GetTransactionHandle(CurrentInterface), ref optionFlag, (0x1 | 0x2 | 0x4), 0, TIMEOUT_DEFAULT);
+            nRet = Json_GMPSmartDLL.FP3_GetTicket(CurrentInterface, GetTransactionHandle(CurrentInterface), ref stTicketTemp, TIMEOUT_DEFAULT);
             for (int i = 0; i < stTicketTemp.numberOfPaymentsInThis; i++)
                 LogService.WriteDebugLog(stTicketTemp.stPayment[i].stBankPayment.stPaymentErrMessage.ErrorMsg);
             if (nRet != 0)
@@ -185,7 +185,7 @@ namespace TaldeRel.Service.POS.INGENICO
             UInt16 listHandleCount = 0;
             UInt16 totalHandleCount = 0;
             ST_HANDLE_LIST[] stHandleListBuffer = new ST_HANDLE_LIST[maxHandleBufferCount];
-            nRet = Json_GMPSmartDLL.FP3_FunctionGetHandleList(CurrentInterface, ref stHandleListBuffer, (byte)1/*Device Connected*/, 0, maxHandleBufferCount, ref listHandleCount, ref totalHandleCount, 60000);
+            nRet = Json_GMPSmartDLL.FP3_FunctionGetHandleList(CurrentInterface, ref stHandleListBuffer, (byte)1/*Device Connected*/, 0, maxHandleBufferCount, ref listHandleCount, ref totalHandleCount, TIMEOUT_DEFAULT);
             if (nRet != 0)
                 HandleErrorCode(nRet, "handle update");
         }
@@ -517,10 +517,10 @@ namespace TaldeRel.Service.POS.INGENICO
         public void VoidSales()
         {
             UInt32 nRet = 0;
-            nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+            nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
 
             UInt64 ulTmpTransactionHandle = GetTransactionHandle(CurrentInterface);
-            nRet = GMPSmartDLL.FP3_Close(CurrentInterface, ulTmpTransactionHandle, 60000);
+            nRet = GMPSmartDLL.FP3_Close(CurrentInterface, ulTmpTransactionHandle, TIMEOUT_DEFAULT);
             DeleteTrxHandles(CurrentInterface, ulTmpTransactionHandle);
         }
 
@@ -552,7 +552,7 @@ namespace TaldeRel.Service.POS.INGENICO
                                 TsmSign == null ? 0 : TsmSign.Length,
                                 cashierId,
                                 0x07,
-                                60000
+                                TIMEOUT_DEFAULT
                             );
             AddTrxHandles(CurrentInterface, ulAdrsHandle, isBackground);
             // 0x820 from FP3_Start is handled as a transaction still open on the device. That
@@ -561,7 +561,7 @@ namespace TaldeRel.Service.POS.INGENICO
             // logged, and the recovery goes on.
             if (nRet == 0x820)
             {
-                nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+                nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
                 // 2069 from VoidAll maps to the payment-timeout message in HandleErrorCode.
                 // Instead of voiding, this branch finishes the earlier receipt by sending totals,
                 // the lines before MF, MF and close as one batch. The new sale is not printed in
@@ -600,7 +600,7 @@ namespace TaldeRel.Service.POS.INGENICO
                     }
                     else
                     {
-                        nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+                        nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
                         if (nRet != 0)
                             HandleErrorCode(nRet, "fiş iptal edilirken");
                         return WebSocketService.GetWebSocketReturnedString("warning", "Yazarkasa işlemi başarısız oldu.", modul, feedback, null, wtPosSalesModel.userId);
@@ -631,7 +631,7 @@ namespace TaldeRel.Service.POS.INGENICO
                                     TsmSign,
                                     TsmSign == null ? 0 : TsmSign.Length,
                                     cashierId,
-                                0x07, 60000);
+                                0x07, TIMEOUT_DEFAULT);
                 AddTrxHandles(CurrentInterface, ulAdrsHandle, isBackground);
             }
             else if (nRet != 0)
@@ -832,7 +832,7 @@ namespace TaldeRel.Service.POS.INGENICO
                             // After a failed card payment the ticket is read into m_stTicket and
                             // the reply type "choose" leaves the next step to the caller. No void
                             // or close is sent from this branch.
-                            nRet = Json_GMPSmartDLL.FP3_GetTicket(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+                            nRet = Json_GMPSmartDLL.FP3_GetTicket(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
                             message = HandleErrorCode(nRet, "kredi kartı ödemesi alınırken");
                             return WebSocketService.GetWebSocketReturnedString("choose", "baglantiyok", modul, feedback, null, wtPosSalesModel.userId, string.Format("Kredi kartı ödemesi alınırken işlem başarısız oldu.", message));
                         }
@@ -868,7 +868,7 @@ namespace TaldeRel.Service.POS.INGENICO
                             stPaymentRequestVas.bankBkmId = stAppInfo[0].u16AppId;
                             stPaymentRequestVas.numberOfinstallments = 0;
                         }
-                        nRet = Json_GMPSmartDLL.FP3_Payment(CurrentInterface, GetTransactionHandle(CurrentInterface), ref stPaymentRequestVas, ref stTicketTmp1, 60000);
+                        nRet = Json_GMPSmartDLL.FP3_Payment(CurrentInterface, GetTransactionHandle(CurrentInterface), ref stPaymentRequestVas, ref stTicketTmp1, TIMEOUT_DEFAULT);
                         if (nRet != 0)
                         {
                             message = HandleErrorCode(nRet, "faturalı satış ödeme(yemek çeki) alınırken");
@@ -919,7 +919,7 @@ namespace TaldeRel.Service.POS.INGENICO
             else
             {
                 // When the final batch fails, the whole transaction is voided.
-                nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+                nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
                 if (nRet != 0)
                     HandleErrorCode(nRet, "fatura iptal edilirken");
                 return WebSocketService.GetWebSocketReturnedString("warning", "Yazarkasa işlemi başarısız oldu.", modul, feedback, null, wtPosSalesModel.userId);
@@ -949,14 +949,14 @@ namespace TaldeRel.Service.POS.INGENICO
                                 TsmSign == null ? 0 : TsmSign.Length,
                                 cashierId,
                                 0x07,
-                                60000
+                                TIMEOUT_DEFAULT
                             );
             AddTrxHandles(CurrentInterface, ulAdrsHandle, isBackground);
             // 0x820 triggers the same recovery as in PrintInvoiceSales, including the 2069 branch
             // that finishes the earlier receipt instead of the new one.
             if (nRet == 0x820)
             {
-                nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+                nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
                 if (nRet == 2069)
                 {
                     sendBuffer = new byte[1024];
@@ -991,7 +991,7 @@ namespace TaldeRel.Service.POS.INGENICO
                     }
                     else
                     {
-                        nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+                        nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
                         if (nRet != 0)
                             HandleErrorCode(nRet, "fiş iptal edilirken");
                         return WebSocketService.GetWebSocketReturnedString("warning", "Yazarkasa işlemi başarısız oldu.", modul, feedback, null, wtPosSalesModel.userId);
@@ -1018,7 +1018,7 @@ namespace TaldeRel.Service.POS.INGENICO
                                     TsmSign,
                                     TsmSign == null ? 0 : TsmSign.Length,
                                     cashierId,
-                                0x07, 60000);
+                                0x07, TIMEOUT_DEFAULT);
                 AddTrxHandles(CurrentInterface, ulAdrsHandle, isBackground);
             }
             else if (nRet != 0)
@@ -1179,7 +1179,7 @@ namespace TaldeRel.Service.POS.INGENICO
                         nRet = Json_GMPSmartDLL.FP3_Payment(CurrentInterface, GetTransactionHandle(CurrentInterface), ref stPaymentRequestCredit, ref stTicketTmp1, TIMEOUT_CARD_TRANSACTIONS);
                         if (nRet != 0)
                         {
-                            nRet = Json_GMPSmartDLL.FP3_GetTicket(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+                            nRet = Json_GMPSmartDLL.FP3_GetTicket(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
                             message = HandleErrorCode(nRet, "kredi kartı ödemesi alınırken");
                             return WebSocketService.GetWebSocketReturnedString("choose", "baglantiyok", modul, feedback, null, wtPosSalesModel.userId, string.Format("Kredi kartı ödemesi alınırken işlem başarısız oldu.", message));
                         }
@@ -1210,7 +1210,7 @@ namespace TaldeRel.Service.POS.INGENICO
                             stPaymentRequestVas.bankBkmId = stAppInfo[0].u16AppId;
                             stPaymentRequestVas.numberOfinstallments = 0;
                         }
-                        nRet = Json_GMPSmartDLL.FP3_Payment(CurrentInterface, GetTransactionHandle(CurrentInterface), ref stPaymentRequestVas, ref stTicketTmp1, 60000);
+                        nRet = Json_GMPSmartDLL.FP3_Payment(CurrentInterface, GetTransactionHandle(CurrentInterface), ref stPaymentRequestVas, ref stTicketTmp1, TIMEOUT_DEFAULT);
                         if (nRet != 0)
                         {
                             message = HandleErrorCode(nRet, "elektronik faturalı satış ödeme(yemek çeki) alınırken");
@@ -1253,7 +1253,7 @@ namespace TaldeRel.Service.POS.INGENICO
             }
             else
             {
-                nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+                nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
                 if (nRet != 0)
                     HandleErrorCode(nRet, "fatura iptal edilirken");
                 return WebSocketService.GetWebSocketReturnedString("warning", "Yazarkasa işlemi başarısız oldu.", modul, feedback, null, wtPosSalesModel.userId);
@@ -1314,14 +1314,14 @@ namespace TaldeRel.Service.POS.INGENICO
                                             0,
                                             null,
                                             0,
-                                            60000
+                                            TIMEOUT_DEFAULT
                                         );
                 AddTrxHandles(CurrentInterface, ulOperationHandle, isBackground);
                 // 0x820 triggers the same recovery as in the invoice paths: void or finish, close,
                 // clear the id and start again.
                 if (nRet == 0x820)
                 {
-                    nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+                    nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
                     if (nRet == 2069)
                     {
                         sendBuffer = new byte[1024];
@@ -1357,7 +1357,7 @@ namespace TaldeRel.Service.POS.INGENICO
                         }
                         else
                         {
-                            nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+                            nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
                             if (nRet != 0)
                                 HandleErrorCode(nRet, "fiş iptal edilirken");
                             return WebSocketService.GetWebSocketReturnedString("warning", "Yazarkasa işlemi başarısız oldu.", modul, feedback, null, wtPosSalesModel.userId);
@@ -1385,7 +1385,7 @@ namespace TaldeRel.Service.POS.INGENICO
                                         TsmSign,
                                         TsmSign == null ? 0 : TsmSign.Length,
                                         cashierId,
-                                        0x07, 60000);
+                                        0x07, TIMEOUT_DEFAULT);
                     AddTrxHandles(CurrentInterface, ulOperationHandle, isBackground);
                 }
                 else if (nRet != 0)
@@ -1488,9 +1488,9 @@ namespace TaldeRel.Service.POS.INGENICO
                 // the second.
                 if (BeldelixService.limit * 100 < totalAmount - total)
                 {
-                    nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+                    nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
                     ulong ulTmpTransactionHandle = GetTransactionHandle(CurrentInterface);
-                    nRet = GMPSmartDLL.FP3_Close(CurrentInterface, ulTmpTransactionHandle, 60000);
+                    nRet = GMPSmartDLL.FP3_Close(CurrentInterface, ulTmpTransactionHandle, TIMEOUT_DEFAULT);
                     DeleteTrxHandles(CurrentInterface, ulTmpTransactionHandle);
                     ClearTransactionUniqueId(CurrentInterface);
                     HandleErrorCode(nRet, "Limit asildigi icin fiş iptal edildi.");
@@ -1500,9 +1500,9 @@ namespace TaldeRel.Service.POS.INGENICO
                 // and it then applies the limit to the undiscounted total.
                 if (totalAmount > BeldelixService.limit * 100)
                 {
-                    nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+                    nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
                     ulong ulTmpTransactionHandle = GetTransactionHandle(CurrentInterface);
-                    nRet = GMPSmartDLL.FP3_Close(CurrentInterface, ulTmpTransactionHandle, 60000);
+                    nRet = GMPSmartDLL.FP3_Close(CurrentInterface, ulTmpTransactionHandle, TIMEOUT_DEFAULT);
                     DeleteTrxHandles(CurrentInterface, ulTmpTransactionHandle);
                     ClearTransactionUniqueId(CurrentInterface);
                     HandleErrorCode(nRet, "GIB Limiti asildigi icin fiş iptal edildi.");
@@ -1543,7 +1543,7 @@ namespace TaldeRel.Service.POS.INGENICO
                             nRet = Json_GMPSmartDLL.FP3_Payment(CurrentInterface, GetTransactionHandle(CurrentInterface), ref stPaymentRequestCredit, ref stTicketTmp1, TIMEOUT_CARD_TRANSACTIONS);
                             if (nRet != 0)
                             {
-                                nRet = Json_GMPSmartDLL.FP3_GetTicket(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+                                nRet = Json_GMPSmartDLL.FP3_GetTicket(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
                                 message = HandleErrorCode(nRet, "kredi kartı ödemesi alınırken");
                                 return WebSocketService.GetWebSocketReturnedString("choose", "baglantiyok", modul, feedback, null, wtPosSalesModel.userId, string.Format("Kredi kartı ödemesi alınırken işlem başarısız oldu.", message));
                             }
@@ -1579,7 +1579,7 @@ namespace TaldeRel.Service.POS.INGENICO
                                 stPaymentRequestVas.bankBkmId = (UInt16)Convert.ToInt32(item.paymentId);
                                 stPaymentRequestVas.numberOfinstallments = 0;
                             }
-                            nRet = Json_GMPSmartDLL.FP3_Payment(CurrentInterface, GetTransactionHandle(CurrentInterface), ref stPaymentRequestVas, ref stTicketTmp1, 60000);
+                            nRet = Json_GMPSmartDLL.FP3_Payment(CurrentInterface, GetTransactionHandle(CurrentInterface), ref stPaymentRequestVas, ref stTicketTmp1, TIMEOUT_DEFAULT);
                             if (nRet != 0)
                             {
                                 message = HandleErrorCode(nRet, "fiş ödemesi(yemek çeki) alınırken");
@@ -1655,7 +1655,7 @@ namespace TaldeRel.Service.POS.INGENICO
                 }
                 else
                 {
-                    nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, 60000);
+                    nRet = Json_GMPSmartDLL.FP3_VoidAll(CurrentInterface, GetTransactionHandle(CurrentInterface), ref m_stTicket, TIMEOUT_DEFAULT);
                     if (nRet != 0)
                         HandleErrorCode(nRet, "fiş iptal edilirken");
                     return WebSocketService.GetWebSocketReturnedString("warning", "Yazarkasa işlemi başarısız oldu.", modul, feedback, null, wtPosSalesModel.userId);
