@@ -239,8 +239,7 @@ namespace TaldeRel.Tests
                 ((JObject)sale["data"]["satis"]).Merge(new JObject { ["perakendeMi"] = false, ["faturaTipi"] = type, ["vergiTcNo"] = "1234567890", ["faturaSeriNo"] = "A", ["faturaNo"] = "7" });
 
                 Assert.Equal("success", (string)Run(sale)["type"]);
-                var receipt = GmpDevice.Receipts.Single();
-                Assert.True(receipt.hasInvoice);
+                Assert.True(GmpDevice.Receipts.Single().hasInvoice);
                 Assert.Equal((90m, true), Printed("INGENICO_IDE_280").Select(r => (r.paid, r.closed)).Single());
             }
         }
