@@ -182,16 +182,19 @@ namespace TaldeRel
                     UseShellExecute = false,
                     CreateNoWindow = true
                 };
+                // mysqlcheck takes root's password from MYSQL_PWD, which cmd.exe hands on, so it is
+                // on no command line.
+                process.StartInfo.EnvironmentVariables["MYSQL_PWD"] = TaldeRel.Service.ProgramConfig.Read().AppSettings.Settings["MySqlCheckPassword"]?.Value;
 
                 process.Start();
 
                 using (var sw = process.StandardInput)
                 {
                     //Lokal da kullanılan tablolar kontrol ediliyor.
-                    sw.WriteLine($@"{Path.GetPathRoot(Environment.SystemDirectory)}BeldelixServer//MySQL//bin//mysqlcheck -u root -pYOUR_PASSWORD --auto-repair --check winlocal_100100 tblog tbpersonel tbayarlar");
+                    sw.WriteLine($@"{Path.GetPathRoot(Environment.SystemDirectory)}BeldelixServer//MySQL//bin//mysqlcheck -u root --auto-repair --check winlocal_100100 tblog tbpersonel tbayarlar");
 
                     //Lokal da kullanılan tablolar optimize ediliyor.
-                    sw.WriteLine($@"{Path.GetPathRoot(Environment.SystemDirectory)}BeldelixServer//MySQL//bin//mysqlcheck -u root -pYOUR_PASSWORD  --optimize winlocal_100100 tblog tbayarlar");
+                    sw.WriteLine($@"{Path.GetPathRoot(Environment.SystemDirectory)}BeldelixServer//MySQL//bin//mysqlcheck -u root  --optimize winlocal_100100 tblog tbayarlar");
                 }
 
             }

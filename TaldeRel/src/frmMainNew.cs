@@ -1189,10 +1189,12 @@ namespace TaldeRel
                     cmd.StartInfo = new ProcessStartInfo()
                     {
                         FileName = Path.Combine(Path.GetPathRoot(Environment.SystemDirectory), "BeldelixServer", "MySQL", "bin", "mysqldump.exe"),
-                        Arguments = String.Format("-u root -pYOUR_DB_PASSWORD --single-transaction --quick --force --result-file=\"{0}\" winlocal_100100", timeNow),
+                        Arguments = String.Format("-u root --single-transaction --quick --force --result-file=\"{0}\" winlocal_100100", timeNow),
                         UseShellExecute = false,
                         CreateNoWindow = true,
                     };
+                    // mysqldump takes root's password from MYSQL_PWD, so it is on no command line.
+                    cmd.StartInfo.EnvironmentVariables["MYSQL_PWD"] = Service.ProgramConfig.Read().AppSettings.Settings["MySqlDumpPassword"]?.Value;
                     cmd.Start();
                 }
             }
