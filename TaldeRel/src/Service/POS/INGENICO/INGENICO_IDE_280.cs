@@ -565,7 +565,7 @@ namespace TaldeRel.Service.POS.INGENICO
                 // 2069 from VoidAll maps to the payment-timeout message in HandleErrorCode.
                 // Instead of voiding, this branch finishes the earlier receipt by sending totals,
                 // the lines before MF, MF and close as one batch. The new sale is not printed in
-                // this branch, so a success reply here refers to completing that earlier receipt.
+                // this branch, so the reply is a warning that asks for the sale again.
                 if (nRet == 2069)
                 {
                     sendBuffer = new byte[1024];
@@ -591,7 +591,7 @@ namespace TaldeRel.Service.POS.INGENICO
                     var isOk = SendMultipleCommand();
                     if (isOk)
                     {
-                        return WebSocketService.GetWebSocketReturnedString("success", string.Empty, modul, feedback, new
+                        return WebSocketService.GetWebSocketReturnedString("warning", "Yarım kalan önceki fiş tamamlandı, bu satış yazdırılmadı. Lütfen satışı tekrar gönderiniz.", modul, feedback, new
                         {
                             serial = serialNo,
                             salId = "",
@@ -982,7 +982,7 @@ namespace TaldeRel.Service.POS.INGENICO
                     var isOk = SendMultipleCommand();
                     if (isOk)
                     {
-                        return WebSocketService.GetWebSocketReturnedString("success", string.Empty, modul, feedback, new
+                        return WebSocketService.GetWebSocketReturnedString("warning", "Yarım kalan önceki fiş tamamlandı, bu satış yazdırılmadı. Lütfen satışı tekrar gönderiniz.", modul, feedback, new
                         {
                             serial = serialNo,
                             salId = "",
@@ -1348,7 +1348,7 @@ namespace TaldeRel.Service.POS.INGENICO
                         var isOk = SendMultipleCommand();
                         if (isOk)
                         {
-                            return WebSocketService.GetWebSocketReturnedString("success", string.Empty, modul, feedback, new
+                            return WebSocketService.GetWebSocketReturnedString("warning", "Yarım kalan önceki fiş tamamlandı, bu satış yazdırılmadı. Lütfen satışı tekrar gönderiniz.", modul, feedback, new
                             {
                                 serial = serialNo,
                                 salId = "",
