@@ -245,7 +245,7 @@ namespace TaldeRel.Tests
         }
 
         [Fact]
-        public void AnUnknownBrandIsLoggedAsUndefined()
+        public void AnUnknownBrandIsLoggedAsUndefinedAndRequestsWithNoRegisterAreAnswered()
         {
             var log = LogLength();
 
@@ -253,6 +253,14 @@ namespace TaldeRel.Tests
 
             Assert.Null(pos.managePos);
             Assert.Contains("Gönderilen tipte bir yazarkasa TaldeRel üzerinde tanımlı değildir.", LogSince(log));
+
+            // With no register for the user, GetRemoteSettings makes no POSController.
+            frmMainNew.posController = null;
+            foreach (var request in new[] { Basket("90"), Request("xRaporu") })
+            {
+                var reply = Run(request);
+                Assert.Equal(("warning", "Bir yazarkasa bulunamadı."), ((string)reply?["type"], (string)reply?["data"]));
+            }
         }
 
         [Fact]

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Threading;
 using TaldeRel.Service.Log;
+using TaldeRel.Service.WebSocket;
 
 namespace TaldeRel.Controller
 {
@@ -128,6 +129,7 @@ namespace TaldeRel.Controller
                     catch (Exception ex)
                     {
                         LogService.WriteDebugLog(string.Format("Bir yazarkasa bulunamadı.Hata:{0}", ex.Message));
+                        processPOSResult = WebSocketService.GetWebSocketReturnedString("warning", "Bir yazarkasa bulunamadı.", (string)jsData["modul"], jsData["data"]?["feedback"], null, (string)jsData["data"]?["feedback"]?["returnUserId"]);
                     }
                 }
                 finally
@@ -148,6 +150,7 @@ namespace TaldeRel.Controller
                 catch (Exception ex)
                 {
                     LogService.WriteDebugLog(string.Format("Bir yazarkasa bulunamadı.Hata:{0}", ex.Message));
+                    processPOSResult = WebSocketService.GetWebSocketReturnedString("warning", "Bir yazarkasa bulunamadı.", (string)jsData["modul"], jsData["data"]?["feedback"], null, (string)jsData["data"]?["feedback"]?["returnUserId"]);
                 }
             }
             else
