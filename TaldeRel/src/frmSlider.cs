@@ -279,7 +279,10 @@ namespace TaldeRel
                 if (this.InvokeRequired)
                     this.Invoke(new MethodInvoker(delegate
                     {
+                        // Removed rows keep their window handles until they are disposed.
+                        var rows = flowPanel.Controls.Cast<Control>().ToArray();
                         flowPanel.Controls.Clear();
+                        foreach (var row in rows) row.Dispose();
 
                     }));
             });
@@ -374,15 +377,19 @@ namespace TaldeRel
                                     break;
                                 }
 
-                                picBox.Image = img;
-                                picBox.SizeMode = PictureBoxSizeMode.StretchImage;
-                                picBox.Dock = DockStyle.Fill;
-                                picBox.Refresh();
+                                // The picture box belongs to the UI thread, so it is changed there.
+                                Invoke(new MethodInvoker(delegate
+                                {
+                                    picBox.Image = img;
+                                    picBox.SizeMode = PictureBoxSizeMode.StretchImage;
+                                    picBox.Dock = DockStyle.Fill;
+                                    picBox.Refresh();
+                                }));
                                 Thread.Sleep(3000);
                                 System.Windows.Forms.Application.DoEvents();
                             }
                         }
-                        picBox.Visible = false;
+                        Invoke(new MethodInvoker(delegate { picBox.Visible = false; }));
                     });
                 }
             }

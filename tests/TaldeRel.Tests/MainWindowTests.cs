@@ -224,6 +224,7 @@ namespace TaldeRel.Tests
                 // The second basket comes while a quiet spell's slideshow (sli_Tick) covers the display.
                 Func<bool> slideshow = () => window.Ui(() => slider.picBox.Parent != null && slider.picBox.Visible);
                 var seen = new List<string>();
+                var rowsShown = new List<Control>();
                 Assert.True(Task.Run(() =>
                 {
                     foreach (var (basket, rows) in baskets)
@@ -236,9 +237,12 @@ namespace TaldeRel.Tests
                         show.Invoke(frmMainNew.webSocketService, new object[] { JToken.FromObject(basket) });
                         MainWindow.WaitFor(() => shown() == rows && !slideshow(), 10);
                         seen.Add(shown() + (slideshow() ? " under the slideshow" : ""));
+                        rowsShown.AddRange(window.Ui(() => slider.Controls.OfType<FlowLayoutPanel>().Single().Controls.Cast<Control>().ToArray()));
                     }
                 }).Wait(30000));
                 Assert.Equal(baskets.Select(basket => basket.Item2), seen);
+                // The cleared rows are disposed, and with them their handles.
+                Assert.Equal(new[] { true, true, false }, rowsShown.Select(row => row.IsDisposed));
             }
             finally
             {
